@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Repetrel.Properties;
 using Utils;
-using WBrowser;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace Repetrel
@@ -28,7 +27,8 @@ namespace Repetrel
         {
             // Runs before any window or handle is made, since the process DPI mode can only be set
             // once and has to come before the first window.
-            SetProcessDpiAwarenessContext(DPI_AWARENESS_CONTEXT_UNAWARE);
+            // Hosts without the user32 entry (Mono, Windows before 10 v1703) start without it.
+            try { SetProcessDpiAwarenessContext(DPI_AWARENESS_CONTEXT_UNAWARE); } catch (EntryPointNotFoundException) { } catch (DllNotFoundException) { }
             BootLogWriter.LOG(LOGTYPE.INFO, "staring Repetrel....");
             // Hooked before anything else can throw, so failures in unpacking or in the form
             // constructor also reach the crash log.
