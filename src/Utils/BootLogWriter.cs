@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 
 namespace Utils
@@ -8,6 +7,9 @@ namespace Utils
         INFO,
         ERROR,
         EXCEPTION,
+        CONNECTED_TO_PRINTER,
+        CALIBRATION_LOG,
+        DEBUGINFO,
     }
 
     /// <summary>
@@ -17,7 +19,7 @@ namespace Utils
     {
         public static void LOG(LOGTYPE type, string text)
         {
-            File.AppendAllText(Path.Combine(Constants.InstallationPath, "BootLog.txt"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + type + " " + text + Environment.NewLine);
+            LogWriter.AppendLine(Path.Combine(Constants.InstallationPath, "BootLog.txt"), type, text);
         }
     }
 }
