@@ -37,7 +37,7 @@ namespace Repetrel
             this.TPApplication = new System.Windows.Forms.TabPage();
             this.tabControlSlicerEditorViewer = new System.Windows.Forms.TabControl();
             this.TPGCodeEditor = new System.Windows.Forms.TabPage();
-            this.RTBGCodeEditor = new System.Windows.Forms.RichTextBox();
+            this.RTBGCodeEditor = new FastColoredTextBoxNS.FastColoredTextBox();
             this.TPMediaPlayer = new System.Windows.Forms.TabPage();
             this.TPWebBrowser = new System.Windows.Forms.TabPage();
             this.TPPictureViewer = new System.Windows.Forms.TabPage();
@@ -223,7 +223,7 @@ namespace Repetrel
         public System.Windows.Forms.TabPage TPApplication;
         public System.Windows.Forms.TabControl tabControlSlicerEditorViewer;
         private System.Windows.Forms.TabPage TPGCodeEditor;
-        public System.Windows.Forms.RichTextBox RTBGCodeEditor;
+        public FastColoredTextBoxNS.FastColoredTextBox RTBGCodeEditor;
         public System.Windows.Forms.TabPage TPMediaPlayer;
         public System.Windows.Forms.TabPage TPWebBrowser;
         public System.Windows.Forms.TabPage TPPictureViewer;
