@@ -1,0 +1,120 @@
+using OpenTK;
+using OpenTK.Graphics;
+using OpenTK.Graphics.OpenGL;
+using OpenTK.Platform;
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Repetrel.View.utils
+{
+    /// <summary>
+    /// OpenGL surface: a double-buffered RGBA context with a depth buffer on the control's own
+    /// window. The context is made when the handle is made and stays current on the UI thread,
+    /// so the host may read GL state between paints.
+    /// </summary>
+    public class RHOpenGL : UserControl
+    {
+        private GraphicsContext context;
+        private IWindowInfo windowInfo;
+        private bool vsync;
+
+        // The host sets up its own camera; these keep what the designer gives.
+        public double ArcballSensitivity { get; set; }
+        public double FieldOfView { get; set; }
+        public double NearClipping { get; set; }
+        public double FarClipping { get; set; }
+
+        /// <summary>
+        /// Colour GL clears to until the host sets its own.
+        /// </summary>
+        public Color ClearColor { get; set; } = Color.Black;
+
+        public bool VSync
+        {
+            get { return vsync; }
+            set
+            {
+                vsync = value;
+                if (context != null)
+                    context.SwapInterval = value ? 1 : 0;
+            }
+        }
+
+        public RHOpenGL()
+        {
+            // GL paints every pixel itself: no background erase and no WinForms back buffer.
+            SetStyle(ControlStyles.Opaque | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer, false);
+            DoubleBuffered = false;
+        }
+
+        public void MakeCurrent()
+        {
+            context.MakeCurrent(windowInfo);
+        }
+
+        public void SwapBuffers()
+        {
+            context.SwapBuffers();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            windowInfo = CreateWindowInfo(Handle);
+            context = new GraphicsContext(new GraphicsMode(new ColorFormat(32), 24, 8, 0, ColorFormat.Empty, 2), windowInfo);
+            context.MakeCurrent(windowInfo);
+            context.LoadAll();
+            context.SwapInterval = vsync ? 1 : 0;
+            GL.ClearColor(ClearColor);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (context != null)
+            {
+                context.Dispose();
+                context = null;
+            }
+            if (windowInfo != null)
+            {
+                windowInfo.Dispose();
+                windowInfo = null;
+            }
+            base.OnHandleDestroyed(e);
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            if (context != null)
+                context.Update(windowInfo);
+            base.OnResize(e);
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Under Mono's X11 driver the window lives on the driver's own display connection, whose
+        /// display, screen and root window the driver keeps in static fields.
+        /// </summary>
+        private static IWindowInfo CreateWindowInfo(IntPtr handle)
+        {
+            if (Configuration.RunningOnWindows)
+                return Utilities.CreateWindowsWindowInfo(handle);
+            Type x11 = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            IntPtr display = (IntPtr)X11Field(x11, "DisplayHandle");
+            IntPtr root = (IntPtr)X11Field(x11, "RootWindow");
+            int screen = (int)X11Field(x11, "ScreenNo");
+            return Utilities.CreateX11WindowInfo(display, screen, handle, root, IntPtr.Zero);
+        }
+
+        private static object X11Field(Type x11, string name)
+        {
+            return x11.GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        }
+    }
+}
