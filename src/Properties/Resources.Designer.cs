@@ -64,5 +64,95 @@ namespace Repetrel.Properties {
                 return ((byte[])(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] ArrowX {
+            get {
+                object obj = ResourceManager.GetObject("ArrowX", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] ArrowY {
+            get {
+                object obj = ResourceManager.GetObject("ArrowY", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] ArrowZ {
+            get {
+                object obj = ResourceManager.GetObject("ArrowZ", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] mark01 {
+            get {
+                object obj = ResourceManager.GetObject("mark01", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] mark02 {
+            get {
+                object obj = ResourceManager.GetObject("mark02", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] unitcube {
+            get {
+                object obj = ResourceManager.GetObject("unitcube", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] unitcylinder {
+            get {
+                object obj = ResourceManager.GetObject("unitcylinder", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] unitsphere {
+            get {
+                object obj = ResourceManager.GetObject("unitsphere", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] zalnotra3d {
+            get {
+                object obj = ResourceManager.GetObject("zalnotra3d", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
     }
 }
