@@ -137,7 +137,7 @@ namespace Utils
         /// </summary>
         private void Add(STLTriangle t)
         {
-            if (t.normal.LengthSquared == 0 || float.IsNaN(t.normal.LengthSquared))
+            if (!(t.normal.LengthSquared > 0))
                 t.normal = Vector3.Cross(t.p2 - t.p1, t.p3 - t.p1);
             if (t.normal.LengthSquared > 0)
                 t.normal.Normalize();

@@ -44,10 +44,9 @@ namespace Repetrel.View.utils
 
         public RHOpenGL()
         {
-            // GL paints every pixel itself: no background erase and no WinForms back buffer.
+            // GL paints every pixel itself: no background erase, and (as a UserControl starts)
+            // no WinForms back buffer.
             SetStyle(ControlStyles.Opaque | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
-            SetStyle(ControlStyles.OptimizedDoubleBuffer, false);
-            DoubleBuffered = false;
         }
 
         public void MakeCurrent()
