@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Repetrel.Properties;
 using Utils;
+using WBrowser;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace Repetrel

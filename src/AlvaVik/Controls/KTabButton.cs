@@ -1,4 +1,3 @@
-using AlvaVik.Controller;
 using Repetrel.Properties;
 using System;
 using System.ComponentModel;

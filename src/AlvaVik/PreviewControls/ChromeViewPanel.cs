@@ -1,5 +1,5 @@
 using AlvaVik.Controls;
-using Repetrel.Main;
+using static Repetrel.Main;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
