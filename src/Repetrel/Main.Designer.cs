@@ -43,11 +43,17 @@ namespace Repetrel
             this.TPPictureViewer = new System.Windows.Forms.TabPage();
             this.TPWMPlayer = new System.Windows.Forms.TabPage();
             this.LogBox = new System.Windows.Forms.RichTextBox();
+            this.ChromBrowser = new AlvaVik.PreviewControls.ChromeViewPanel();
+            this.PartGallery = new SurferBuddy.CarouselControl();
+            this.LargeDisplayBox = new System.Windows.Forms.PictureBox();
             this.toolStripMain.SuspendLayout();
             this.tabControlView.SuspendLayout();
             this.TPApplication.SuspendLayout();
             this.tabControlSlicerEditorViewer.SuspendLayout();
             this.TPGCodeEditor.SuspendLayout();
+            this.TPWebBrowser.SuspendLayout();
+            this.TPPictureViewer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LargeDisplayBox)).BeginInit();
             this.SuspendLayout();
             // 
             // toolStripMain
@@ -154,6 +160,7 @@ namespace Repetrel
             // 
             // TPWebBrowser
             // 
+            this.TPWebBrowser.Controls.Add(this.ChromBrowser);
             this.TPWebBrowser.Location = new System.Drawing.Point(4, 22);
             this.TPWebBrowser.Name = "TPWebBrowser";
             this.TPWebBrowser.Size = new System.Drawing.Size(1272, 629);
@@ -163,12 +170,41 @@ namespace Repetrel
             // 
             // TPPictureViewer
             // 
+            this.TPPictureViewer.Controls.Add(this.PartGallery);
+            this.TPPictureViewer.Controls.Add(this.LargeDisplayBox);
             this.TPPictureViewer.Location = new System.Drawing.Point(4, 22);
             this.TPPictureViewer.Name = "TPPictureViewer";
             this.TPPictureViewer.Size = new System.Drawing.Size(1272, 629);
             this.TPPictureViewer.TabIndex = 2;
             this.TPPictureViewer.Text = "Picture Viewer";
             this.TPPictureViewer.UseVisualStyleBackColor = true;
+            // 
+            // ChromBrowser
+            // 
+            this.ChromBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ChromBrowser.Location = new System.Drawing.Point(0, 0);
+            this.ChromBrowser.Name = "ChromBrowser";
+            this.ChromBrowser.Size = new System.Drawing.Size(1272, 629);
+            this.ChromBrowser.TabIndex = 0;
+            // 
+            // PartGallery
+            // 
+            this.PartGallery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PartGallery.Location = new System.Drawing.Point(0, 0);
+            this.PartGallery.Name = "PartGallery";
+            this.PartGallery.Size = new System.Drawing.Size(872, 629);
+            this.PartGallery.TabIndex = 0;
+            // 
+            // LargeDisplayBox
+            // 
+            this.LargeDisplayBox.BackColor = System.Drawing.Color.Black;
+            this.LargeDisplayBox.Dock = System.Windows.Forms.DockStyle.Right;
+            this.LargeDisplayBox.Location = new System.Drawing.Point(872, 0);
+            this.LargeDisplayBox.Name = "LargeDisplayBox";
+            this.LargeDisplayBox.Size = new System.Drawing.Size(400, 629);
+            this.LargeDisplayBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.LargeDisplayBox.TabIndex = 1;
+            this.LargeDisplayBox.TabStop = false;
             // 
             // TPWMPlayer
             // 
@@ -207,6 +243,9 @@ namespace Repetrel
             this.TPApplication.ResumeLayout(false);
             this.tabControlSlicerEditorViewer.ResumeLayout(false);
             this.TPGCodeEditor.ResumeLayout(false);
+            this.TPWebBrowser.ResumeLayout(false);
+            this.TPPictureViewer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LargeDisplayBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -229,5 +268,8 @@ namespace Repetrel
         public System.Windows.Forms.TabPage TPPictureViewer;
         public System.Windows.Forms.TabPage TPWMPlayer;
         public System.Windows.Forms.RichTextBox LogBox;
+        public AlvaVik.PreviewControls.ChromeViewPanel ChromBrowser;
+        public SurferBuddy.CarouselControl PartGallery;
+        public System.Windows.Forms.PictureBox LargeDisplayBox;
     }
 }

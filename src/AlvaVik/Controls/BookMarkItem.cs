@@ -46,12 +46,6 @@ namespace AlvaVik.Controls
             // Tooltips longer than 100 characters are cut to 100 plus "...".
             this.toolTip.SetToolTip(this.btnText, (bookMark.url.Length > 100) ? (bookMark.url.Substring(0, 100) + "...") : bookMark.url);
             this.Font = new Font("Arial", 10f);
-            // The "http" prefix also matches "https". For other URLs the title, alignment and icon
-            // fetch below are skipped.
-            if (!bookMark.url.StartsWith("http"))
-            {
-                return;
-            }
             System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(loadIcon));
             // An empty title is replaced by the URL's host, written back into the BookMark itself.
             // A malformed URL makes new Uri throw out of this constructor.
@@ -65,6 +59,12 @@ namespace AlvaVik.Controls
             this.btnText.Text = "  " + ((bookMark.text.Length > 30) ? (bookMark.text.Substring(0, 30) + "...") : bookMark.text);
             this.btnText.TextAlign = ContentAlignment.MiddleLeft;
             this.btnText.ImageAlign = ContentAlignment.MiddleLeft;
+            // The "http" prefix also matches "https". For other URLs, such as local files, no icon
+            // is fetched.
+            if (!bookMark.url.StartsWith("http"))
+            {
+                return;
+            }
             thread.Start(this);
         }
 

@@ -282,9 +282,10 @@ namespace AlvaVik.PreviewControls
         {
             if (e.KeyCode == Keys.Return)
             {
-                // Text without an "http" start becomes a Google search, and the address bar shows
-                // the search address; "3d printer" becomes "...search?q=3d%20printer".
-                if (!textUrl.Text.StartsWith("http"))
+                // Text without an "http" or "file:" start that names no local file becomes a Google
+                // search, and the address bar shows the search address; "3d printer" becomes
+                // "...search?q=3d%20printer".
+                if (!textUrl.Text.StartsWith("http") && !textUrl.Text.StartsWith("file:") && !File.Exists(textUrl.Text))
                 {
                     textUrl.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(textUrl.Text);
                 }
