@@ -133,10 +133,9 @@ namespace IxveRia
             {
                 FileStream strm = new FileStream(fileName, FileMode.Create, FileAccess.Write);
                 SoapFormatter sf = new SoapFormatter();
-                sf.Serialize(strm, toolArray);
-                sf.Serialize(strm, offsetArray);
-                sf.Serialize(strm, gCodeArray);
-                sf.Serialize(strm, settingsArray);
+                // One envelope for all four: a SOAP file holds a single root element, so
+                // envelopes written one after another cannot be read back.
+                sf.Serialize(strm, new object[] { toolArray, offsetArray, gCodeArray, settingsArray });
                 strm.Close();
             }
             catch (Exception e)
@@ -157,7 +156,7 @@ namespace IxveRia
                 using (FileStream strm = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     SoapFormatter sf = new SoapFormatter();
-                    float[,] toolArray = (float[,])sf.Deserialize(strm);
+                    float[,] toolArray = (float[,])((object[])sf.Deserialize(strm))[0];
 
                     return toolArray;
                 }
@@ -182,8 +181,7 @@ namespace IxveRia
                 using (FileStream strm = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     SoapFormatter sf = new SoapFormatter();
-                    float[,] toolArray = (float[,])sf.Deserialize(strm);
-                    float[,] offsetArray = (float[,])sf.Deserialize(strm);
+                    float[,] offsetArray = (float[,])((object[])sf.Deserialize(strm))[1];
 
                     return offsetArray;
                 }
@@ -208,9 +206,7 @@ namespace IxveRia
                 using (FileStream strm = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     SoapFormatter sf = new SoapFormatter();
-                    float[,] toolArray = (float[,])sf.Deserialize(strm);
-                    float[,] offsetArray = (float[,])sf.Deserialize(strm);
-                    string gCodeArray = (string)sf.Deserialize(strm);
+                    string gCodeArray = (string)((object[])sf.Deserialize(strm))[2];
 
                     return gCodeArray;
                 }
@@ -235,10 +231,7 @@ namespace IxveRia
                 using (FileStream strm = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     SoapFormatter sf = new SoapFormatter();
-                    float[,] toolArray = (float[,])sf.Deserialize(strm);
-                    float[,] offsetArray = (float[,])sf.Deserialize(strm);
-                    string gCodeArray = (string)sf.Deserialize(strm);
-                    string[] settingsArray = (string[])sf.Deserialize(strm);
+                    string[] settingsArray = (string[])((object[])sf.Deserialize(strm))[3];
 
                     return settingsArray;
                 }
@@ -313,19 +306,12 @@ namespace IxveRia
                     backupFiles[i] = new FileInfo(fullFileNameBackup + Convert.ToString(i + 1));
                 }
 
-                foreach (FileInfo bFile in backupFiles)
-                {
-                    if (!bFile.Exists)
-                    {
-                        File.Copy(fileName, bFile.FullName, true);
-                        return;
-                    }
-
-                }
-
+                // bak1 is always the newest copy: each older one moves up a place, and the
+                // oldest falls off the end.
                 for (int j = backupFiles.Length; j > 1; j--)
                 {
-                    File.Copy(backupFiles[j - 2].FullName, backupFiles[j - 1].FullName, true);
+                    if (backupFiles[j - 2].Exists)
+                        File.Copy(backupFiles[j - 2].FullName, backupFiles[j - 1].FullName, true);
                 }
 
                 File.Copy(fileName, fullFileNameBackup + "1", true);
