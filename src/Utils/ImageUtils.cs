@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -65,6 +66,20 @@ namespace Utils
                 string extension = Path.GetExtension(fileName).ToLowerInvariant();
                 bitmap.Save(fileName, extension == ".jpg" || extension == ".jpeg" ? ImageFormat.Jpeg : ImageFormat.Png);
             }
+        }
+
+        /// <summary>
+        /// A new bitmap of the given size with the image drawn stretched into it.
+        /// </summary>
+        public static Bitmap ResizeImage(Image image, int width, int height)
+        {
+            Bitmap bitmap = new Bitmap(width, height);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                graphics.DrawImage(image, 0, 0, width, height);
+            }
+            return bitmap;
         }
 
         private static Bitmap CaptureScreenArea(Rectangle area)
