@@ -42,7 +42,7 @@ namespace Repetrel
             this.TPWebBrowser = new System.Windows.Forms.TabPage();
             this.TPPictureViewer = new System.Windows.Forms.TabPage();
             this.TPWMPlayer = new System.Windows.Forms.TabPage();
-            this.LogBox = new System.Windows.Forms.RichTextBox();
+            this.LogBox = new HyrelPrinterControls.LogMasterRichTextBox();
             this.toolStripMain.SuspendLayout();
             this.tabControlView.SuspendLayout();
             this.TPApplication.SuspendLayout();
@@ -186,7 +186,6 @@ namespace Repetrel
             this.LogBox.ForeColor = System.Drawing.Color.White;
             this.LogBox.Location = new System.Drawing.Point(0, 680);
             this.LogBox.Name = "LogBox";
-            this.LogBox.ReadOnly = true;
             this.LogBox.Size = new System.Drawing.Size(1280, 120);
             this.LogBox.TabIndex = 2;
             this.LogBox.Text = "";
@@ -228,6 +227,6 @@ namespace Repetrel
         public System.Windows.Forms.TabPage TPWebBrowser;
         public System.Windows.Forms.TabPage TPPictureViewer;
         public System.Windows.Forms.TabPage TPWMPlayer;
-        public System.Windows.Forms.RichTextBox LogBox;
+        public HyrelPrinterControls.LogMasterRichTextBox LogBox;
     }
 }
