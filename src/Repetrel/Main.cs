@@ -40,6 +40,11 @@ namespace Repetrel
         public string InstallPath { get; set; }
 
         /// <summary>
+        /// Raised after the language of the texts or tool tips has changed.
+        /// </summary>
+        public event languageChangedEvent languageChanged;
+
+        /// <summary>
         /// The languages that have a file in the language folder; English is not among them.
         /// </summary>
         public string[] GetLanguages()
@@ -51,6 +56,7 @@ namespace Repetrel
         {
             languageProvider.TextLanguage = textLanguage;
             languageProvider.ToolTipLanguage = toolTipLanguage;
+            languageChanged?.Invoke();
         }
 
         /// <summary>
