@@ -1173,14 +1173,14 @@ namespace Repetrel
 		{
 			if (this.AuxComport)
 			{
-				Settings.Default.AuxPrinterBaudRate = this.selectedBaudRate.ToString();
-				Settings.Default.AuxComportName = this.selectedCOMPort;
-				Settings.Default.Save();
+				Properties.Settings.Default.AuxPrinterBaudRate = this.selectedBaudRate.ToString();
+				Properties.Settings.Default.AuxComportName = this.selectedCOMPort;
+				Properties.Settings.Default.Save();
 				return;
 			}
-			Settings.Default.PrinterBaudRate = this.selectedBaudRate.ToString();
-			Settings.Default.ComportName = this.selectedCOMPort;
-			Settings.Default.Save();
+			Properties.Settings.Default.PrinterBaudRate = this.selectedBaudRate.ToString();
+			Properties.Settings.Default.ComportName = this.selectedCOMPort;
+			Properties.Settings.Default.Save();
 		}
 
 		private void LoadCommSetting(object sender, EventArgs e)
@@ -1199,13 +1199,13 @@ namespace Repetrel
 			{
 				if (this.AuxComport)
 				{
-					this.selectedBaudRate = Convert.ToInt32(Settings.Default.AuxPrinterBaudRate);
-					this.selectedCOMPort = Settings.Default.AuxComportName;
+					this.selectedBaudRate = Convert.ToInt32(Properties.Settings.Default.AuxPrinterBaudRate);
+					this.selectedCOMPort = Properties.Settings.Default.AuxComportName;
 				}
 				else
 				{
-					this.selectedBaudRate = Convert.ToInt32(Settings.Default.PrinterBaudRate);
-					this.selectedCOMPort = Settings.Default.ComportName;
+					this.selectedBaudRate = Convert.ToInt32(Properties.Settings.Default.PrinterBaudRate);
+					this.selectedCOMPort = Properties.Settings.Default.ComportName;
 				}
 				this.COMToolStripMenuItem.Text = this.selectedCOMPort;
 				this.setBaudRate(this.selectedBaudRate);

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text;
-using Repetrel.Main;
+using static Repetrel.Main;
 
 namespace Repetrel.View
 {

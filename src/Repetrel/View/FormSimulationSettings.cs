@@ -1,5 +1,4 @@
-using Repetrel.Main;
-using Repetrel.Model;
+using static Repetrel.Main;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using Utils;
 namespace Repetrel.View
 {
 	using Repetrel.model;
@@ -11,7 +12,6 @@ namespace Repetrel.View
 	using System.Linq;
 	using System.Threading;
 	using System.Windows.Forms;
-	using Utils;
 	using ZalnotraPrinterControls;
 
 	using OpenTK;
@@ -107,7 +107,7 @@ namespace Repetrel.View
 		public PointF ptFixtureRightBottom = new PointF();
 
 		public bool SLAFixtureVisible = false;
-		public StlObject stlSLAFixtureObject = new StlObject();
+		public Utils.StlObject stlSLAFixtureObject = new Utils.StlObject();
 
 
 		/// <summary>
@@ -1493,7 +1493,7 @@ namespace Repetrel.View
 		/// <summary>
 		/// '-' widens the view by 5% per press and '+' narrows it.
 		/// </summary>
-		private void ThreeDControl_KeyPress(object sender, KeyPressEventArgs e)
+		private void ThreeDControl_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			Console.WriteLine("ThreeDControl_KeyPress" + e.KeyChar.ToString());
 			if (e.KeyChar == '-')

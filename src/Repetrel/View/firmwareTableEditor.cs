@@ -214,7 +214,7 @@ namespace Repetrel.View
             RTBTableEditor.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             RTBTableEditor.ForeColor = Color.Cyan;
             RTBTableEditor.Location = new Point(0, 0);
-            RTBTableEditor.LOG_Directory = Utils.Constants.InstallationPath + "\\Log Files";
+            RTBTableEditor.LOG_Directory = global::Utils.Constants.InstallationPath + "\\Log Files";
             RTBTableEditor.LOG_ERRORS = false;
             RTBTableEditor.LOG_EVENT_DATA = false;
             RTBTableEditor.LOG_EVENTS = false;
@@ -239,7 +239,7 @@ namespace Repetrel.View
             RTBPairView.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             RTBPairView.ForeColor = Color.Lime;
             RTBPairView.Location = new Point(0, 0);
-            RTBPairView.LOG_Directory = Utils.Constants.InstallationPath + "\\Log Files";
+            RTBPairView.LOG_Directory = global::Utils.Constants.InstallationPath + "\\Log Files";
             RTBPairView.LOG_ERRORS = false;
             RTBPairView.LOG_EVENT_DATA = false;
             RTBPairView.LOG_EVENTS = false;
