@@ -6,11 +6,8 @@ using System.Runtime.Serialization.Formatters.Soap;
 using System.IO;
 using Microsoft.Win32;
 
-using System.Speech.Synthesis;
 
 using Repetrel.model;
-using Repetrel.UserControls;
-using Repetrel.Properties;
 using System.Drawing;
 
 using Repetrel.View.utils;

@@ -4,18 +4,11 @@ using System.Drawing;
 using System.Text;
 using System.Media;
 using System.Windows.Forms;
-using DGVPrinterHelper;
 using ZalnotraPrinterControls;
-using SONY_Camera_Controller;
-using CameraControl;
 
-using System.Management.Instrumentation;
 
-using System.Management;
 using Microsoft.Win32;
 using Repetrel;
-using Repetrel.Controller;
-using Repetrel.Model;
 
 
 namespace Repetrel.View
@@ -257,7 +250,7 @@ namespace Repetrel.View
 
 
                 case "ES": // external machine control states (for pick and place and other tools)
-                    ProcessRensaroPrinterStatus(ResponseValue);
+                    ProcessOsseoPrinterStatus(ResponseValue);
 
                     return;
 
@@ -975,7 +968,7 @@ namespace Repetrel.View
                         // this path.
                         if (TBRunPause.STATE == false)
                         {
-                            Main.main.serialCommTool1.writeToSerialPort(RunResumeGoCharacter.ToString());   // send resume run to the printer
+                            Main.main.serialCommTool1.writeToSerialPort(Main.main.serialCommTool1.RunResumeGoCharacter.ToString());   // send resume run to the printer
                             groupBoxPrintControl.Text = "Job Printing";
                             buttonReplayVideo.Visible = false;
                             sendbuttonPauseRunStatus();

@@ -6,13 +6,10 @@ using System.Threading;
 using System.Windows.Forms;
 using HyrelPrinterControls;
 using k =Repetrel.Main;
-using     TransferBoardController;
-using     CommTools;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Linq;
 using System.Collections.Generic;
-using Repetrel.Common_Files;
 using System.Windows;
 using System.Media;
 

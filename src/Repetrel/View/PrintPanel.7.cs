@@ -11,10 +11,8 @@ using System.IO;
 using Repetrel.View.utils;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Microsoft.VisualBasic;
 using System.Data.OleDb;
 using System.Security.Cryptography;
-using ZalnotraExtruderControl;
 using System.Globalization;
 using Microsoft.Win32;
 using System.Runtime.Serialization.Formatters.Soap;
@@ -25,22 +23,13 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Remoting.Messaging;
 using System.Diagnostics.Eventing.Reader;
-using PrinterCorrections;
 using System.Runtime.Remoting.Contexts;
 using static ZalnotraPrinterControls.ToggleButton;
-using static ProjectComposer.HPRTB2;
 using Newtonsoft.Json.Serialization;
 using static System.Net.Mime.MediaTypeNames;
 using System.IO.Ports;
-using CodeFullToolkit;
-using static ZalnotraExtruderControl.HydraExtruderControl;
-using PdfiumViewer;
 using System.Security.Permissions;
-using static SerialCommTool6._6.SerialCommToolExternalControl;
 using Cyotek.Windows.Forms;
-using CameraControl;
-using OpenTK.Graphics.OpenGL;
-using SplashScreen;
 
 namespace Repetrel.View
 {

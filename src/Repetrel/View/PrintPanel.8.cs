@@ -1,9 +1,7 @@
-using Google.GData.Client;
 using HyrelPrinterControls;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Repetrel.Swig;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -12,7 +10,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Management;
 using System.Media;
 using System.Text;
 using System.Windows.Forms;
@@ -274,7 +271,7 @@ namespace Repetrel.View
         {
             // Nothing is queued while the OPC server is not running, so the list is not filled
             // when no server is reading from it.
-            if (!Main.main.hyrelPipes1.OPCServerRunning)
+            if (!Main.main.zalnotraPipes1.OPCServerRunning)
                 return;
 
             OPCVariableToUpdate.AddLast("Printer.XPositionInMM," + CurrentXAbsolutePosition.ToString());

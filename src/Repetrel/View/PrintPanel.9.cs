@@ -3,8 +3,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Utils;
-using ZalnotraUtilities;
-using Repetrel.Main;
+using static Repetrel.Main;
 using System.Drawing;
 
 namespace Repetrel.View

@@ -1,4 +1,3 @@
-using CodeFullToolkit;
 using System;
 using System.Data;
 using System.Drawing;
@@ -266,7 +265,7 @@ namespace Repetrel.View
 
         private void button1_Click_1(object sender,EventArgs e)
         {
-            if (Main.main.BGWPrintBigJob.IsBusy) return;
+            if (BGWPrintBigJob.IsBusy) return;
             // A manual Z move is refused silently while a big job is sending or the port is
             // closed.
             if (!Main.main.serialCommTool1.connected) return;
@@ -838,7 +837,7 @@ namespace Repetrel.View
             {
                 // These single control characters are written straight to the port rather than
                 // through the command injection used for G and M codes.
-                Main.main.serialCommTool1.writeToSerialPort(RunResumeGoCharacter.ToString());
+                Main.main.serialCommTool1.writeToSerialPort(Main.main.serialCommTool1.RunResumeGoCharacter.ToString());
                 groupBoxPrintControl.Text = "Job Printing";
                 buttonReplayVideo.Visible = false;
                 sendbuttonPauseRunStatus();
@@ -846,7 +845,7 @@ namespace Repetrel.View
             }
             else
             {
-                Main.main.serialCommTool1.writeToSerialPort(PauseAtEndOfMoveCharacter.ToString()); //Set Mouse down for pause on end of Move
+                Main.main.serialCommTool1.writeToSerialPort(Main.main.serialCommTool1.PauseAtEndOfMoveCharacter.ToString()); //Set Mouse down for pause on end of Move
                 sendbuttonPauseRunStatus();
 
             }
@@ -859,14 +858,14 @@ namespace Repetrel.View
             TBRunPause.STATE = (!TBRunPause.STATE);
             if (TBRunPause.STATE == true)
             {
-                Main.main.serialCommTool1.writeToSerialPort(RunResumeGoCharacter.ToString());
+                Main.main.serialCommTool1.writeToSerialPort(Main.main.serialCommTool1.RunResumeGoCharacter.ToString());
                 groupBoxPrintControl.Text = "Job Printing";
 
             }
             else
             {
                 groupBoxPrintControl.Text = "Pause at End Of Layer Activated";
-                Main.main.serialCommTool1.writeToSerialPort(PauseAtEndOfLayerCharacter.ToString());
+                Main.main.serialCommTool1.writeToSerialPort(Main.main.serialCommTool1.PauseAtEndOfLayerCharacter.ToString());
             }
         }
 
