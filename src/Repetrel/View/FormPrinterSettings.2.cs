@@ -624,7 +624,7 @@ namespace Repetrel.View
             repetierKey = Utils.Custom.BaseKey;
             printerKey = repetierKey.OpenSubKey("printer",true);
             if(printerKey == null)                    
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Repetier");
+                printerKey = repetierKey.CreateSubKey("printer");
             // This loads the "Hydra" printer's values into the controls that were just mapped.
             load("Hydra");
             UpdateDimensions();

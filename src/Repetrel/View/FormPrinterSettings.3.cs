@@ -5,14 +5,7 @@ using System.Linq;
 using System.Media;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using Emgu.CV;
-using Emgu.CV.Structure;
-using Google.GData.Contacts;
-using Google.GData.Client;
-using Repetrel.Models;
-using ProjectComposer;
 using Repetrel.Properties;
-using Repetrel.CustomControls;
 
 namespace Repetrel.View
 {
@@ -28,8 +21,8 @@ namespace Repetrel.View
         {
             if (printername.Length == 0) return;
 
-            Microsoft.Win32.RegistryKey printerKey = FormPrinterSettings.printerKey.OpenSubKey(printername, true);
-            if (printerKey == null) printerKey = FormPrinterSettings.printerKey.CreateSubKey(printername);
+            Microsoft.Win32.RegistryKey printerKey = this.printerKey.OpenSubKey(printername, true);
+            if (printerKey == null) printerKey = this.printerKey.CreateSubKey(printername);
 
             currentPrinterKey = printerKey;
 
@@ -358,8 +351,8 @@ namespace Repetrel.View
         public void loadSettingsFromTextBoxText()
         {
 
-            Microsoft.Win32.RegistryKey printerKey = FormPrinterSettings.printerKey.OpenSubKey("Hydra", true);
-            if (printerKey == null) printerKey = FormPrinterSettings.printerKey.CreateSubKey("Hydra");
+            Microsoft.Win32.RegistryKey printerKey = this.printerKey.OpenSubKey("Hydra", true);
+            if (printerKey == null) printerKey = this.printerKey.CreateSubKey("Hydra");
 
 
             currentPrinterKey = printerKey;

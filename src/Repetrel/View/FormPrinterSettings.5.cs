@@ -1,10 +1,5 @@
-using CameraControl;
-using CodeFullToolkit;
 using Cyotek.Windows.Forms;
 using ZalnotraPrinterControls;
-using Repetrel.Source;
-using Repetrel.View.Equipment;
-using Repetrel.View.Help;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -837,6 +832,33 @@ namespace Repetrel.View
             // Ambient colours start at ColorButtons[40]; index 0 maps to ColorButtons[40]. Both
             // offsets depend on the order of ColorButtons.
             return ColorButtons[index + 40].CurrentColor;
+        }
+
+        public Color Get3DDiffuseColor(int index)
+        {
+            return ColorButtons[index + 44].CurrentColor;
+        }
+
+        public Color Get3DSpecularColor(int index)
+        {
+            return ColorButtons[index + 48].CurrentColor;
+        }
+
+        public bool Get3DLightEnabled(int index)
+        {
+            return settingsCheckBoxes[index + 73].Checked;
+        }
+
+        /// <summary>
+        /// The light's xDir, yDir and zDir boxes (TextBoxes[3 * index] on) with w = 0, so the
+        /// light shines from that direction. A box that holds no number gives 0.
+        /// </summary>
+        public float[] Get3DLightDirection(int index)
+        {
+            float[] direction = new float[4];
+            for (int i = 0; i < 3; i++)
+                float.TryParse(TextBoxes[index * 3 + i].Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out direction[i]);
+            return direction;
         }
     }
 
