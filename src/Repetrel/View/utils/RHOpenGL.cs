@@ -42,6 +42,13 @@ namespace Repetrel.View.utils
             }
         }
 
+        static RHOpenGL()
+        {
+            // OpenTK picks SDL2 when libSDL2 is installed; the context is made on this control's
+            // own window, which needs the platform's native (X11/Windows) backend.
+            Toolkit.Init(new ToolkitOptions { Backend = PlatformBackend.PreferNative });
+        }
+
         public RHOpenGL()
         {
             // GL paints every pixel itself: no background erase, and (as a UserControl starts)
