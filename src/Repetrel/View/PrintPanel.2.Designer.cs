@@ -16,7 +16,7 @@ namespace Repetrel.View
             this.tabPage14 = new System.Windows.Forms.TabPage();
             this.TemperatureFileView = new HyrelPrinterControls.GraphViewControl();
             this.tabPage15 = new System.Windows.Forms.TabPage();
-            this.accelerationTablePanel = new Repetrel.AccelerationTablePanel();
+            this.accelerationTablePanel = new Repetrel.View.AccelerationTablePanel();
             this.tabPage16 = new System.Windows.Forms.TabPage();
             this.button34 = new System.Windows.Forms.Button();
             this.button35 = new System.Windows.Forms.Button();

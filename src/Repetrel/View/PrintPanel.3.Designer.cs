@@ -1,6 +1,3 @@
-using CodeFullToolkit;
-using Microsoft.Win32;
-
 namespace Repetrel.View
 {
     partial class PrintPanel
@@ -1033,77 +1030,5 @@ namespace Repetrel.View
             this.CBSkipDisAbledPart.FlatAppearance.CheckedBackColor = System.Drawing.Color.Lime;
             this.CBSkipDisAbledPart.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         }
-
-        // ---------- Field declarations ----------
-        private CanBusMotorSetupControl CanMotor10;
-        private CanBusMotorSetupControl CanMotor9;
-        private CanBusMotorSetupControl CanMotor4;
-        private CanBusMotorSetupControl CanMotor2;
-        public System.Windows.Forms.TabPage TPOSSEO;
-
-        public System.Windows.Forms.GroupBox GBFanControl;
-        public System.Windows.Forms.Label labelChamberPressure;
-        public System.Windows.Forms.Label labelChamberFanRPM;
-        public System.Windows.Forms.Label label77;
-        public System.Windows.Forms.Label label79;
-        private ThreeDotsToggleButton TBChamberFanControl;
-        public System.Windows.Forms.NumericUpDown NUDChamberFanPWMFrequency;
-        public CustomNUD NUDChamberFanDuty;
-        public System.Windows.Forms.Label label80;
-        public System.Windows.Forms.Label label78;
-        public System.Windows.Forms.GroupBox groupBox11;
-        public System.Windows.Forms.Label labelDoorCoilDutyCycle;
-        public System.Windows.Forms.Label label57;
-        public System.Windows.Forms.CheckBox CBDoorLock;
-        public System.Windows.Forms.Label labelDoorSense;
-        public System.Windows.Forms.Label label61;
-        public System.Windows.Forms.GroupBox groupBoxChamberUVLED;
-        public System.Windows.Forms.Label label67;
-        public System.Windows.Forms.Label labelUVLEDActualDuty;
-        private ThreeDotsToggleButton TBChamberUvLed;
-        public System.Windows.Forms.NumericUpDown NUDChamberUVLedPWMFrequency;
-        public System.Windows.Forms.Label labelUVLEDCurrent;
-        public System.Windows.Forms.Label label69;
-        public CustomNUD NUDChamberUvLedDuty;
-        public System.Windows.Forms.Label label81;
-        public System.Windows.Forms.Label label82;
-        public System.Windows.Forms.ContextMenuStrip ContextMenuPick_Place;
-        public System.Windows.Forms.ToolStripMenuItem saveDataGridViewToFileToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem autoCreatePartFeedLocationRowsInDGVToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem TSMICreatePicturesOfPcbComponents;
-        public System.Windows.Forms.ToolStripMenuItem TSMICreatePicturesOfFeederComopnents;
-        public System.Windows.Forms.ToolStripMenuItem autoUpdateParamatersFromDatabasePartFoldersToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem moveRowDownToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem moveRowUPToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem insertBlankRowToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem pasteRowToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem copyRowToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem deleteRowToolStripMenuItem;
-        public System.Windows.Forms.ContextMenuStrip CMSProbeDataEditor;
-        public System.Windows.Forms.ToolStripMenuItem TSMISaveProbeDataToCSV;
-        public System.Windows.Forms.ToolStripMenuItem TSMIStartProbeScan;
-        public System.Windows.Forms.ToolStripMenuItem TSMIProcessProbeData;
-        public System.Windows.Forms.Button buttonLatheModeFaster;
-        public System.Windows.Forms.Button buttonLatheModeSlower;
-        public System.Windows.Forms.Button buttonReplayVideo;
-        public System.Windows.Forms.GroupBox GBAxisToJog;
-        public System.Windows.Forms.RadioButton RB_Jog_Disable;
-        public System.Windows.Forms.RadioButton RB_X_Jog_Enabled;
-        public System.Windows.Forms.RadioButton RB_C_Jog_Enabled;
-        public System.Windows.Forms.RadioButton RB_Y_Jog_Enabled;
-        public System.Windows.Forms.RadioButton RB_B_Jog_Enabled;
-        public System.Windows.Forms.RadioButton RB_Z_Jog_Enabled;
-        public System.Windows.Forms.RadioButton RB_A_Jog_Enabled;
-        public System.Windows.Forms.GroupBox GBIncrementGranularity;
-        public System.Windows.Forms.RadioButton RBJog01Micron;
-        public System.Windows.Forms.RadioButton RBJog1Micron;
-        public System.Windows.Forms.RadioButton RBJog10Microns;
-        public System.Windows.Forms.RadioButton RBJog100microns;
-        public System.Windows.Forms.RadioButton RBJog1;
-        public System.Windows.Forms.RadioButton RBJog10;
-        public System.Windows.Forms.CheckBox CBShowLiveCoordinates;
-        public System.Windows.Forms.Button SendM9;
-        public System.Windows.Forms.Button button6;
-        public System.Windows.Forms.CheckBox CBSkipDisAbledPart;
     }
 }

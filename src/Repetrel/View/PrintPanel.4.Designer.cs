@@ -1,6 +1,3 @@
-using Repetrel.Controls;
-using System;
-
 namespace Repetrel.View
 {
     public partial class PrintPanel

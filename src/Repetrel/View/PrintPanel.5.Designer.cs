@@ -1,5 +1,3 @@
-using ZalnotraCommon.util;
-using Repetrel;
 using Repetrel.Properties;
 using System;
 using System.ComponentModel;
