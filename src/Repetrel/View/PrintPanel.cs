@@ -2,29 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.IO.Ports;
-using System.Speech.Synthesis;
 using System.Threading;
 using System.Windows.Forms;
 
-using Ionic.Zip;
 using Microsoft.Win32;
 using UsbHid;
-using UsbLibrary;
 
-using CustomTools;
-using Repetrel.View.extensions;
-using Repetrel.ExcelEventArgs;
-using CameraCalibrator;
-using Repetrel.View.MicroscopePanel;
-using Repetrel.Properties;
-using Repetrel.Model.AbstractFactory;
-using Repetrel.View.ToolPathPanel;
-
-using Repetrel.support;
-using Repetrel.svd;
 using Repetrel.View.utils;
-using Repetrel.View.datagrids;
 
 namespace Repetrel.View
 {
@@ -105,6 +89,37 @@ namespace Repetrel.View
         /// </summary>
         public ActionDelegate RunNextSerialLaserJob = null;
         public StatusDelegate ChangedExtruderStatus = null;
+
+        /// <summary>
+        /// Holds the timers, tool tip, error provider and context menus the designer code makes;
+        /// Dispose(bool) disposes them with the panel.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Builds the panel once. Extruders takes the head panels in slot order (addresses 11-15,
+        /// 21-25, 16, 41, 26, the beds 91 and 92, then the CAN motors 60-73), the order
+        /// RegisterExtruder and GetIndexFromHeadAddress use. printerKey is the printer profile
+        /// key the settings dialog uses; it stays open, since closing it under Mono breaks the
+        /// other handles to the same key.
+        /// </summary>
+        public PrintPanel()
+        {
+            InitializeComponent();
+
+            Extruders = new FDMExtruder[] {
+                fdmExtruder1, fdmExtruder2, fdmExtruder3, fdmExtruder4, fdmExtruder5,
+                fdmExtruder6, fdmExtruder7, fdmExtruder8, fdmExtruder9, fdmExtruder10,
+                fdmExtruder11, fdmExtruder13, fdmExtruder12, HotBed1, HotBed2,
+                CanMotor1, CanMotor2, CanMotor3, CanMotor4, CanMotor5, CanMotor6, CanMotor7,
+                CanMotor8, CanMotor9, CanMotor10, CanMotor11, CanMotor12, CanMotor13, CanMotor14 };
+
+            repetierKey = Utils.Custom.BaseKey;
+            printerKey = repetierKey.CreateSubKey("printer");
+            MyPrinterSettings = Main.printerSettings;
+
+            timer.Start();
+        }
 
         /// <summary>
         /// The control fields from here down are null until assigned. Any handler or public caller
