@@ -258,6 +258,16 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap crap_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("crap_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap crap_48x48 {
             get {
                 object obj = ResourceManager.GetObject("crap_48x48", resourceCulture);
@@ -308,9 +318,79 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap drill_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("drill_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap drilloff_48x48 {
+            get {
+                object obj = ResourceManager.GetObject("drilloff_48x48", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap drillon_48x48 {
+            get {
+                object obj = ResourceManager.GetObject("drillon_48x48", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap export_32x32 {
             get {
                 object obj = ResourceManager.GetObject("export_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap eyedroper_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("eyedroper_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap fanoff_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("fanoff_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap fanon_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("fanon_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap firmware_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("firmware_32x32", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -418,6 +498,16 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap home_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("home_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap interact_32x32 {
             get {
                 object obj = ResourceManager.GetObject("interact_32x32", resourceCulture);
@@ -431,6 +521,16 @@ namespace Repetrel.Properties {
         internal static global::System.Drawing.Bitmap invisible_32x32 {
             get {
                 object obj = ResourceManager.GetObject("invisible_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap LaserON {
+            get {
+                object obj = ResourceManager.GetObject("LaserON", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -452,6 +552,26 @@ namespace Repetrel.Properties {
             get {
                 object obj = ResourceManager.GetObject("mark02", resourceCulture);
                 return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap moterrun_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("moterrun_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap moterstop_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("moterstop_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -518,6 +638,16 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap nogis_64x64 {
+            get {
+                object obj = ResourceManager.GetObject("nogis_64x64", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap open_32x32 {
             get {
                 object obj = ResourceManager.GetObject("open_32x32", resourceCulture);
@@ -561,6 +691,26 @@ namespace Repetrel.Properties {
         internal static global::System.Drawing.Bitmap parallel_32x32 {
             get {
                 object obj = ResourceManager.GetObject("parallel_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap pause_150x150 {
+            get {
+                object obj = ResourceManager.GetObject("pause_150x150", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap pause_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("pause_32x32", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -618,9 +768,29 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap Power {
+            get {
+                object obj = ResourceManager.GetObject("Power", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap print_32x32 {
             get {
                 object obj = ResourceManager.GetObject("print_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Pump {
+            get {
+                object obj = ResourceManager.GetObject("Pump", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -658,6 +828,16 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap replace_and_find_next_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("replace_and_find_next_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap rotate_32x32 {
             get {
                 object obj = ResourceManager.GetObject("rotate_32x32", resourceCulture);
@@ -671,6 +851,16 @@ namespace Repetrel.Properties {
         internal static global::System.Drawing.Bitmap save_32x32 {
             get {
                 object obj = ResourceManager.GetObject("save_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap searchleft_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("searchleft_32x32", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -748,9 +938,29 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap sprayer_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("sprayer_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap stlsplit_32x32 {
             get {
                 object obj = ResourceManager.GetObject("stlsplit_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap stop_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("stop_32x32", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -838,6 +1048,16 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap up_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("up_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap upload_32x32 {
             get {
                 object obj = ResourceManager.GetObject("upload_32x32", resourceCulture);
@@ -868,9 +1088,39 @@ namespace Repetrel.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static global::System.Drawing.Bitmap xdot_48x48 {
+            get {
+                object obj = ResourceManager.GetObject("xdot_48x48", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap xy_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("xy_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static global::System.Drawing.Bitmap yoke_48x48 {
             get {
                 object obj = ResourceManager.GetObject("yoke_48x48", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap z0_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("z0_32x32", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -891,6 +1141,36 @@ namespace Repetrel.Properties {
         internal static global::System.Drawing.Bitmap zalnotra_32x32 {
             get {
                 object obj = ResourceManager.GetObject("zalnotra_32x32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap zdown_128x128 {
+            get {
+                object obj = ResourceManager.GetObject("zdown_128x128", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap zminus_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("zminus_100x100", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap zplus_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("zplus_100x100", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
