@@ -25,8 +25,8 @@ namespace Repetrel
     {
         private readonly string line;
 
-        public bool hasX, hasY, hasZ, hasA, hasB, hasC, hasD, hasE, hasF, hasP, hasI, hasS, hasV, hasW;
-        public float x, y, z, a, b, c, d, e, f, p, i, s, v, w;
+        public bool hasX, hasY, hasZ, hasA, hasB, hasC, hasD, hasE, hasF, hasP, hasI, hasS, hasV, hasW, hasG, hasM, hasT;
+        public float x, y, z, a, b, c, d, e, f, p, i, s, v, w, g, m, t;
 
         public GCodeShort()
             : this("")
@@ -91,6 +91,9 @@ namespace Repetrel
                 case 'S': hasS = true; s = value; break;
                 case 'V': hasV = true; v = value; break;
                 case 'W': hasW = true; w = value; break;
+                case 'G': hasG = true; g = value; break;
+                case 'M': hasM = true; m = value; break;
+                case 'T': hasT = true; t = value; break;
             }
         }
     }

@@ -144,6 +144,14 @@ namespace Utils
             triangles.Add(t);
         }
 
+        /// <summary>
+        /// The facets as read, in model coordinates (mm).
+        /// </summary>
+        public List<STLTriangle> Triangles
+        {
+            get { return triangles; }
+        }
+
         public bool IsEmpty()
         {
             return triangles.Count == 0;

@@ -26,7 +26,7 @@ namespace ZalnotraPrinterControls
         /// Colour of the fraction t (0 at ZMin, 1 at ZMax) of the height range: blue, cyan, green,
         /// yellow and red at 0, 1/4, 1/2, 3/4 and 1, blended linearly between them.
         /// </summary>
-        private static Color MapColor(float t)
+        public static Color MapColor(float t)
         {
             float p = Math.Max(0, Math.Min(t, 1)) * 4;
             int sector = Math.Min((int)p, 3);

@@ -1,4 +1,5 @@
 using System;
+using OpenTK;
 
 namespace Repetrel.model
 {
@@ -27,6 +28,11 @@ namespace Repetrel.model
             x /= length;
             y /= length;
             z /= length;
+        }
+
+        public Vector3 ToVector3()
+        {
+            return new Vector3(x, y, z);
         }
     }
 }

@@ -42,6 +42,15 @@ namespace Repetrel.View.utils
             }
         }
 
+        /// <summary>
+        /// OpenTK would take SDL2 where libSDL2 is installed (OpenSCAD's packages bring it), and
+        /// SDL2 cannot make a context on a WinForms window; the native platform can.
+        /// </summary>
+        static RHOpenGL()
+        {
+            Toolkit.Init(new ToolkitOptions { Backend = PlatformBackend.PreferNative });
+        }
+
         public RHOpenGL()
         {
             // GL paints every pixel itself: no background erase, and (as a UserControl starts)
