@@ -222,7 +222,11 @@ namespace Repetrel
             if (comment.StartsWith("TYPE:"))
                 feature = Feature(comment.Substring(5));
             else if (comment.StartsWith("TIME:"))
-                double.TryParse(comment.Substring(5), System.Globalization.NumberStyles.Float, GCode.format, out slicerEstimate);
+            {
+                double seconds;
+                if (double.TryParse(comment.Substring(5), System.Globalization.NumberStyles.Float, GCode.format, out seconds))
+                    slicerEstimate = seconds;
+            }
             else if (comment.StartsWith("estimated printing time"))
             {
                 slicerEstimate = 0;
