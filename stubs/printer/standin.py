@@ -1,0 +1,124 @@
+#!/usr/bin/env python3
+"""Stands in for the devices on the program's serial ports when no hardware is there: the printer's
+motion controller (printer.py) and the fluid dispenser (dispenser.py), each on its own
+pseudo-terminal (ptylink.py), linked where Mono lists ports. Python 3, standard library only.
+
+    python3 stubs/printer/standin.py [--printer /dev/ttyUSB0] [--dispenser /dev/ttyUSB1] ...
+
+Choose /dev/ttyUSB0 in the program's COM menu for the printer and /dev/ttyUSB1 for the dispenser
+(links under /dev need root; --printer/--dispenser take any path, "" leaves a device out). It runs
+until stopped (SIGINT or SIGTERM) and then removes its links. Each device logs what it received
+to <log-dir>/printer.log and dispenser.log. Requests to the printer go through the control file
+(a plain file the stand-in empties at start; append to it), one a line: "error <text>" sends the device error line >ER:<text>, "reset" resets the
+controller (it announces itself with BOOTUP), "kill" sends the remote job kill 0x09.
+"""
+import argparse
+import os
+import select
+import signal
+import sys
+import time
+
+sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
+from dispenser import Dispenser  # noqa: E402
+from printer import Printer  # noqa: E402
+from ptylink import Log, PtyLink  # noqa: E402
+
+
+def arguments():
+    parser = argparse.ArgumentParser(description="Stand-in printer controller and dispenser on pseudo-terminals.")
+    parser.add_argument("--printer", default="/dev/ttyUSB0", help="port path of the printer ('' for none)")
+    parser.add_argument("--dispenser", default="/dev/ttyUSB1", help="port path of the dispenser ('' for none)")
+    parser.add_argument("--log-dir", default=".", help="folder of printer.log and dispenser.log")
+    parser.add_argument("--control", default="", help="file for requests (default <log-dir>/standin.control)")
+    parser.add_argument("--heads", default="11,91", help="addresses of the heaters: heads 11-16, 21-26, 41, beds 91, 92")
+    parser.add_argument("--ambient", type=float, default=25.0, help="temperature of a cold heater, °C")
+    parser.add_argument("--heat-rate", type=float, default=10.0, help="heating rate, °C/s (cooling is half)")
+    parser.add_argument("--report-interval", type=float, default=1.0, help="seconds between >RT/>PO reports")
+    parser.add_argument("--flash", default="", help="file that keeps the settings flash between runs")
+    parser.add_argument("--uid", default="", help="the controller's UID (default: from the port path)")
+    return parser.parse_args()
+
+
+def open_control(path):
+    """The control file, emptied; requests appended to it are read as they come."""
+    with open(path, "w"):
+        pass
+    return os.open(path, os.O_RDONLY)
+
+
+def read_control(fd):
+    if os.fstat(fd).st_size < os.lseek(fd, 0, os.SEEK_CUR):
+        os.lseek(fd, 0, os.SEEK_SET)
+    return os.read(fd, 4096).decode("utf-8", "replace")
+
+
+def main():
+    args = arguments()
+    os.makedirs(args.log_dir, exist_ok=True)
+    devices = []
+    printer = None
+    if args.printer:
+        heads = [int(a) for a in args.heads.split(",") if a.strip()]
+        printer = Printer(PtyLink(args.printer, Log(os.path.join(args.log_dir, "printer.log"))), heads,
+                          ambient=args.ambient, heat_rate=args.heat_rate, report_interval=args.report_interval,
+                          uid=args.uid or None, flash_path=args.flash or None)
+        devices.append(printer)
+    if args.dispenser:
+        devices.append(Dispenser(PtyLink(args.dispenser, Log(os.path.join(args.log_dir, "dispenser.log")))))
+    control_path = args.control or os.path.join(args.log_dir, "standin.control")
+    control = open_control(control_path) if printer else None
+    pending = ""
+
+    def stop(signum, frame):
+        raise KeyboardInterrupt
+    signal.signal(signal.SIGTERM, stop)
+    signal.signal(signal.SIGINT, stop)
+    for device in devices:
+        print("%s: %s -> %s" % (type(device).__name__.lower(), device.link.link_path, device.link.device_name), flush=True)
+    try:
+        while True:
+            now = time.monotonic()
+            poller = select.poll()
+            by_fd = {}
+            for device in devices:
+                link = device.link
+                holds = link.program_holds_port()
+                if holds != link.connected:
+                    link.connected = holds
+                    link.log.write("#", "program opened the port" if holds else "program closed the port")
+                    if holds:
+                        device.on_connect(now)
+                    else:
+                        link.outgoing.clear()
+                        device.on_disconnect()
+                if link.connected:
+                    poller.register(link.master, select.POLLIN | (select.POLLOUT if link.outgoing else 0))
+                    by_fd[link.master] = device
+            for fd, events in poller.poll(50):
+                device = by_fd[fd]
+                if events & select.POLLIN:
+                    device.receive(device.link.read())
+                if events & select.POLLOUT:
+                    device.link.flush()
+            if control is not None:
+                pending += read_control(control)
+                while "\n" in pending:
+                    request, pending = pending.split("\n", 1)
+                    if request.strip():
+                        printer.request(request)
+            now = time.monotonic()
+            for device in devices:
+                device.tick(now)
+    except KeyboardInterrupt:
+        pass
+    finally:
+        for device in devices:
+            device.link.close()
+        if control is not None:
+            os.close(control)
+            os.unlink(control_path)
+
+
+if __name__ == "__main__":
+    main()
