@@ -56,7 +56,8 @@ class PtyLink:
         try:
             os.symlink(self.device_name, link_path)
         except OSError as e:
-            raise SystemExit("cannot link %s: %s (links under /dev need root)" % (link_path, e.strerror))
+            raise SystemExit("cannot link %s: %s%s" % (link_path, e.strerror,
+                             " (links under /dev need root)" if link_path.startswith("/dev/") else ""))
         self.connected = False
         self.outgoing = bytearray()
 
@@ -80,8 +81,12 @@ class PtyLink:
             raise
 
     def send(self, data):
+        """What the device sends; with no program on the other end it goes nowhere."""
         if isinstance(data, str):
             data = data.encode("latin-1")
+        if not self.connected:
+            self.log.write("#", "not sent, the port is closed: " + shown(data.decode("latin-1")))
+            return
         self.log.write(">", shown(data.decode("latin-1")))
         self.outgoing += data
         self.flush()
