@@ -93,5 +93,161 @@ namespace Repetrel.Properties {
                 this["NordsonBaudRate"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SurferBuddyRootDirectory {
+            get {
+                return ((string)(this["SurferBuddyRootDirectory"]));
+            }
+            set {
+                this["SurferBuddyRootDirectory"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder1Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder1Color"]));
+            }
+            set {
+                this["Extruder1Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder2Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder2Color"]));
+            }
+            set {
+                this["Extruder2Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder3Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder3Color"]));
+            }
+            set {
+                this["Extruder3Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder4Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder4Color"]));
+            }
+            set {
+                this["Extruder4Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder5Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder5Color"]));
+            }
+            set {
+                this["Extruder5Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder6Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder6Color"]));
+            }
+            set {
+                this["Extruder6Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder21Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder21Color"]));
+            }
+            set {
+                this["Extruder21Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder23Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder23Color"]));
+            }
+            set {
+                this["Extruder23Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder24Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder24Color"]));
+            }
+            set {
+                this["Extruder24Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder25Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder25Color"]));
+            }
+            set {
+                this["Extruder25Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color Extruder26Color {
+            get {
+                return ((global::System.Drawing.Color)(this["Extruder26Color"]));
+            }
+            set {
+                this["Extruder26Color"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Orange")]
+        public global::System.Drawing.Color HotBedColor {
+            get {
+                return ((global::System.Drawing.Color)(this["HotBedColor"]));
+            }
+            set {
+                this["HotBedColor"] = value;
+            }
+        }
     }
 }

@@ -446,10 +446,13 @@ namespace Repetrel
         }
 
         /// <summary>
-        /// Where the head's commands go: the print panel's command queue (Main.main.WarmInjectCommands),
-        /// which does not exist yet; the step that completes Main writes this method.
+        /// Where the head's commands go: the main window's warm queue, as the print panel queues its
+        /// head settings. A head panel outside the main window has nowhere to send them.
         /// </summary>
-        partial void SendCommand(string command);
+        void SendCommand(string command)
+        {
+            Main.main?.WarmInjectCommands.AddLast(command);
+        }
 
         /// <summary>
         /// Each toggle sends the command it stands for, built from its new state.

@@ -35,14 +35,18 @@ namespace Opc
             Publish();
         }
 
-        public void AddVariableToObject(string objectName, string variableName, string initialValue)
+        /// <summary>
+        /// The variable "Object.Variable" with its first value; every value is kept as text, so
+        /// the data type is not kept.
+        /// </summary>
+        public void AddVariableToObject(string objectName, string variableName, string dataType, string initialValue)
         {
-            writeOPCNodeData(objectName, variableName, initialValue);
+            writeOPCNodeData(objectName + "." + variableName, initialValue);
         }
 
-        public void writeOPCNodeData(string objectName, string variableName, string value)
+        public void writeOPCNodeData(string nodeName, string value)
         {
-            writeVariableNodeValue(objectName + "." + variableName, value);
+            writeVariableNodeValue(nodeName, value);
         }
 
         /// <summary>

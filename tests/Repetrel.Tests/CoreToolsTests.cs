@@ -5,8 +5,7 @@ using Xunit;
 
 namespace Repetrel.Tests
 {
-    // Kept out of the test build (Repetrel.Tests.csproj) while SerialCommTool and NordsonComTool
-    // are in src/Repetrel.csproj's exclusion list; they need no Main and no port.
+    // SerialCommTool and NordsonComTool on their own: they need no Main and no port.
     public class CoreToolsTests
     {
         [Fact]

@@ -29,7 +29,7 @@ namespace Repetrel.Tests
             using (var panel = new PrintPanel())
             {
                 var orphans = typeof(PrintPanel).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                    .Where(f => typeof(Control).IsAssignableFrom(f.FieldType) && !typeof(ContextMenuStrip).IsAssignableFrom(f.FieldType))
+                    .Where(f => typeof(Control).IsAssignableFrom(f.FieldType) && !typeof(ContextMenuStrip).IsAssignableFrom(f.FieldType) && !typeof(Form).IsAssignableFrom(f.FieldType))
                     .Select(f => (Control)f.GetValue(panel))
                     .Where(c => c != null && c.Parent == null)
                     .Select(c => c.Name);

@@ -9,19 +9,24 @@ using Xunit;
 
 namespace Repetrel.Tests
 {
+    [Collection("Main window")]
     public class ProjectComposerTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "composer" + Guid.NewGuid().ToString("N"));
-        private readonly ProjectComposer composer = new ProjectComposer();
+        private readonly Main main;
+        private readonly ProjectComposer composer;
 
+        // The composer as the main window holds it, drawing in its views and editor.
         public ProjectComposerTests()
         {
             Directory.CreateDirectory(folder);
+            main = WebPanelTests.NewMain(folder);
+            composer = main.ProjectComposerControl;
         }
 
         public void Dispose()
         {
-            composer.Dispose();
+            main.Dispose();
             Directory.Delete(folder, true);
         }
 

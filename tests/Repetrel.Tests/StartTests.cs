@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Repetrel.Tests
@@ -28,7 +30,10 @@ namespace Repetrel.Tests
             {
                 for (int i = 0; i < 600 && !(File.Exists(log) && File.ReadAllText(log).Contains("run main form.")); i++)
                     Thread.Sleep(100);
+                // The window comes up with its views and tools, with no port, and throws nothing.
+                Thread.Sleep(5000);
                 Assert.False(process.HasExited);
+                Assert.False(File.Exists(Path.Combine(root, "ExceptionLog.txt")));
             }
             finally
             {
@@ -41,6 +46,33 @@ namespace Repetrel.Tests
             Assert.True(Directory.Exists(Path.Combine(root, "data", "recipes")));
             process.WaitForExit();
             Directory.Delete(root, true);
+        }
+    }
+
+    [Collection("Main window")]
+    public class MainWindowTests
+    {
+        // The main window holds the print panel and the 3D view, turns to the 2D view in its
+        // place, and its menu opens the printer settings, which closing only hides.
+        [Fact]
+        public void MainWindowHoldsThePanelsAndOpensTheSettings()
+        {
+            Main main = WebPanelTests.NewMain(WebPanelTests.NewFolder());
+            main.Show();
+            Assert.True(main.printPanel.Visible);
+            Assert.True(main.threedview.Visible);
+            main.SwitchView(true);
+            Assert.False(main.threedview.Visible);
+            // The 2D view fits the bed to itself once it is shown.
+            Assert.NotEqual(0f, typeof(Repetrel.View.TwoDControl).GetField("DrawBedWidth", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.twodview));
+
+            ToolStripMenuItem settings = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
+            settings.DropDownItems[0].PerformClick();
+            Assert.True(Main.printerSettings.Visible);
+            Main.printerSettings.Close();
+            Assert.False(Main.printerSettings.Visible);
+            Assert.False(Main.printerSettings.IsDisposed);
+            main.Close();
         }
     }
 }

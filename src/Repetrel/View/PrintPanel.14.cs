@@ -107,6 +107,14 @@ namespace Repetrel.View
         }
 
         /// <summary>
+        /// The temperature plots take the heads' colours again (Main's TemperatureHistory).
+        /// </summary>
+        public void GetPlotColors()
+        {
+            UpdatePlotSetting();
+        }
+
+        /// <summary>
         /// The jog handlers reverse the move for a left-hand X, front-hand Y or upward Z axis, so
         /// each arrow's title names the machine direction it then moves.
         /// </summary>

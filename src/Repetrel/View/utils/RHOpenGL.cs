@@ -92,10 +92,16 @@ namespace Repetrel.View.utils
             base.OnHandleDestroyed(e);
         }
 
+        /// <summary>
+        /// The host sets up its viewport when told of a resize, and GL has no entry points before
+        /// the first context: a resize before the context (the designer sizing the control) is
+        /// not passed on. The host sets the viewport again when it paints.
+        /// </summary>
         protected override void OnResize(EventArgs e)
         {
-            if (context != null)
-                context.Update(windowInfo);
+            if (context == null)
+                return;
+            context.Update(windowInfo);
             base.OnResize(e);
         }
 
