@@ -139,6 +139,9 @@ namespace Repetrel
             serialCommTool1.ContinueAfterPause = printPanel.ContinueAfterPause;
             serialCommTool1.DisconnectedComport = printPanel.DisconnectedComport;
             serialCommTool1.reportOPCheartBeat = printPanel.reportOPCheartBeat;
+            // Its empty job array is sent (and skipped) when the port opens; its progress is
+            // counted against the array's length.
+            serialCommTool1.JobStringLength = serialCommTool1.JobString.Length;
             TPSerial.Controls.Add(serialCommTool1);
 
             // The aux port has port settings of its own, which its constructor did not load.
@@ -287,13 +290,19 @@ namespace Repetrel
         }
 
         /// <summary>
+        /// What the running job is, for the print history: its file, or the editor.
+        /// </summary>
+        private string printJobName = "";
+
+        /// <summary>
         /// Runs the G-code job in the editor, as it stands there, from a file.
         /// </summary>
         private void toolRunJob_Click(object sender, EventArgs e)
         {
             string jobFile = Path.Combine(appDataPath, "Job.gcode");
             File.WriteAllText(jobFile, RTBGCodeEditor.Text);
-            StartPrintJobFromFile(jobFile);
+            string projectFile = ProjectComposerControl.GetProjectActionObject().fullFileName;
+            StartPrintJobFromFile(jobFile, projectFile != "" ? projectFile : "G-code editor");
         }
 
         /// <summary>
@@ -303,10 +312,10 @@ namespace Repetrel
         public void StartRemotePrintJobFromFile(string fileName)
         {
             ProjectComposerControl.OpenandSaveRecent(fileName);
-            StartPrintJobFromFile(fileName);
+            StartPrintJobFromFile(fileName, fileName);
         }
 
-        private void StartPrintJobFromFile(string fileName)
+        private void StartPrintJobFromFile(string fileName, string jobName)
         {
             if (serialCommTool1.PrintJobRunning())
             {
@@ -316,6 +325,7 @@ namespace Repetrel
             serialCommTool1.PrintingLineNumber = 0;
             if (!serialCommTool1.StartPrintFromFile(fileName))
                 return;
+            printJobName = jobName;
             IsPrintCompleted = false;
             printPanel.PrintInProgress = true;
             setGcodeRangeBarFreeze(true);
@@ -392,7 +402,7 @@ namespace Repetrel
         {
             TimeSpan runTime = DateTime.Now - DateTimeJobStarted;
             LogWriter.AppendLine(Path.Combine(Constants.InstallationPath, "Log Files", "PrintHistory.txt"), LOGTYPE.INFO,
-                "Part " + PartSerialNumber + " printed: " + ProjectComposerControl.GetProjectActionObject().fullFileName
+                "Part " + PartSerialNumber + " printed: " + printJobName
                 + ", started " + DateTimeJobStarted.ToString("yyyy-MM-dd HH:mm:ss") + ", ran " + ((int)runTime.TotalHours).ToString("00") + runTime.ToString(@"\:mm\:ss"));
         }
 
@@ -522,11 +532,13 @@ namespace Repetrel
         }
 
         /// <summary>
-        /// Portrait puts the views above the print panel, landscape beside it.
+        /// Portrait puts the views above the print panel, landscape beside it; they share the
+        /// window half and half.
         /// </summary>
         public void SetMainLayout(bool portrait)
         {
             splitContainerMain.Orientation = portrait ? Orientation.Horizontal : Orientation.Vertical;
+            splitContainerMain.SplitterDistance = (portrait ? splitContainerMain.Height : splitContainerMain.Width) / 2;
         }
 
         /// <summary>
