@@ -435,11 +435,15 @@ namespace Repetrel
         }
 
         /// <summary>
-        /// The alarm button blinks while the controller reports a motion fault; the print panel
-        /// gives it its colour back when the fault clears.
+        /// A job run from a file shows on the bar the share of its lines sent. The alarm button
+        /// blinks while the controller reports a motion fault; the print panel gives it its colour
+        /// back when the fault clears.
         /// </summary>
         private void timerMain_Tick(object sender, EventArgs e)
         {
+            int jobLines = ProjectComposerControl.NumberOfLinesToPrint;
+            if (serialCommTool1.PrintingFromFile && jobLines > 0)
+                ProgressBarPrintJob.Value = Math.Min(100, 100 * serialCommTool1.PrintingLineNumber / jobLines);
             if (!MotionFaultDetected)
                 return;
             FaultBlinkcount++;

@@ -7,10 +7,12 @@ and acknowledged at once. Other lines wait in the controller's queue and are ack
 heater (M109/M190); so the program's window of ten unacknowledged lines holds a job back then.
 A line may end in "*<decimal sum of its bytes>"; a line whose sum does not match is dropped.
 
-Single bytes from the program: 0x07 ping (answered 0x07 and the >Hy registration line, then the
->RG line of each head at the first ping of a connection); 0x01 run, 0x02 pause at end of move,
+Single bytes from the program: 0x07 ping (answered 0x07; until the controller is registered, that
+is at the first ping of a connection or after a reset, also the >Hy registration line and the >RG
+line of each head); 0x01 run, 0x02 pause at end of move,
 0x03 pause at end of layer (each answered with the same byte once it takes effect; a layer ends
-at M790 or at a move that raises Z); 0x08 link
+at M790 or at a move that raises Z); 0x05 motion statistics (answered with an >IN line: lines
+received, moves made and lines waiting since power-up); 0x08 link
 reset (the queue and the line in progress are dropped). When the program opens the port the
 controller sends 0x04, which the program answers with a ping.
 
@@ -170,6 +172,7 @@ class Printer:
             heater.target = heater.fan = 0.0
         self.reported_position = None
         self.registered = False
+        self.lines_received = self.moves = 0
         self.link_reset()
 
     def link_reset(self):
@@ -197,6 +200,7 @@ class Printer:
             if ch == "\n":
                 line, self.partial = self.partial, ""
                 self.link.log.write("<", shown(line))
+                self.lines_received += 1
                 if line.startswith("\t"):
                     self.send(ACK)
                     self.execute(line)
@@ -221,13 +225,18 @@ class Printer:
             self.send("\x02")
         elif ch == "\x03":
             self.pause_at_layer = True
+        elif ch == "\x05":
+            self.send(">IN:statistics lines %d moves %d waiting %d\n" % (self.lines_received, self.moves, len(self.queue)))
         elif ch == "\x08":
             self.link_reset()
 
     def register(self, bootup=False):
+        if self.registered and not bootup:
+            self.send("\x07")
+            return
         self.send(("" if bootup else "\x07") + ">Hy:%s:%s:PTY:%s:%s\n"
                   % (self.reset_source, self.version, self.uid, "BOOTUP" if bootup else "UART1"))
-        if not self.registered and not bootup:
+        if not bootup:
             self.registered = True
             self.reported_position = None
             for address in sorted(self.heaters):
@@ -310,6 +319,7 @@ class Printer:
         return cmd.words[axis] * (25.4 if self.inches else 1.0)
 
     def move(self, cmd, text):
+        self.moves += 1
         raised = False
         for axis in AXES:
             if axis in cmd.words:

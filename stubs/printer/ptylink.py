@@ -34,7 +34,8 @@ class Log:
 
     def write(self, direction, text):
         if self.file:
-            stamp = time.strftime("%H:%M:%S") + ".%03d" % (int(time.time() * 1000) % 1000)
+            now = time.time()
+            stamp = time.strftime("%H:%M:%S", time.localtime(now)) + ".%03d" % (int(now * 1000) % 1000)
             self.file.write("%s %s %s\n" % (stamp, direction, text))
 
 

@@ -1,16 +1,19 @@
 #!/usr/bin/env python3
 """Stands in for the devices on the program's serial ports when no hardware is there: the printer's
-motion controller (printer.py) and the fluid dispenser (dispenser.py), each on its own
+motion controller (printer.py), the fluid dispenser (dispenser.py) and the device on the aux port
+(aux.py: remote control and high-voltage supply), each on its own
 pseudo-terminal (ptylink.py), linked where Mono lists ports. Python 3, standard library only.
 
-    python3 stubs/printer/standin.py [--printer /dev/ttyUSB0] [--dispenser /dev/ttyUSB1] ...
+    python3 stubs/printer/standin.py [--printer /dev/ttyUSB0] [--dispenser /dev/ttyUSB1] [--aux /dev/ttyUSB2] ...
 
-Choose /dev/ttyUSB0 in the program's COM menu for the printer and /dev/ttyUSB1 for the dispenser
-(links under /dev need root; --printer/--dispenser take any path, "" leaves a device out). It runs
-until stopped (SIGINT or SIGTERM) and then removes its links. Each device logs what it received
-to <log-dir>/printer.log and dispenser.log. Requests to the printer go through the control file
-(a plain file the stand-in empties at start; append to it), one a line: "error <text>" sends the device error line >ER:<text>, "reset" resets the
-controller (it announces itself with BOOTUP), "kill" sends the remote job kill 0x09.
+Choose /dev/ttyUSB0 in the program's COM menu for the printer, /dev/ttyUSB1 for the dispenser and
+/dev/ttyUSB2 on the aux serial port (links under /dev need root; --printer/--dispenser/--aux take
+any path, "" leaves a device out). It runs until stopped (SIGINT or SIGTERM) and then removes its
+links. Each device logs what it received to <log-dir>/printer.log, dispenser.log and aux.log.
+Requests go through the control file (a plain file the stand-in empties at start; append to it),
+one a line: "error <text>" sends the device error line >ER:<text>, "reset" resets the controller
+(it announces itself with BOOTUP), "kill" sends the remote job kill 0x09, "aux <text>" sends a
+line from the aux device.
 """
 import argparse
 import os
@@ -20,6 +23,7 @@ import sys
 import time
 
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
+from aux import Aux  # noqa: E402
 from dispenser import Dispenser  # noqa: E402
 from printer import Printer  # noqa: E402
 from ptylink import Log, PtyLink  # noqa: E402
@@ -29,7 +33,8 @@ def arguments():
     parser = argparse.ArgumentParser(description="Stand-in printer controller and dispenser on pseudo-terminals.")
     parser.add_argument("--printer", default="/dev/ttyUSB0", help="port path of the printer ('' for none)")
     parser.add_argument("--dispenser", default="/dev/ttyUSB1", help="port path of the dispenser ('' for none)")
-    parser.add_argument("--log-dir", default=".", help="folder of printer.log and dispenser.log")
+    parser.add_argument("--aux", default="/dev/ttyUSB2", help="port path of the aux device ('' for none)")
+    parser.add_argument("--log-dir", default=".", help="folder of printer.log, dispenser.log and aux.log")
     parser.add_argument("--control", default="", help="file for requests (default <log-dir>/standin.control)")
     parser.add_argument("--heads", default="11,91", help="addresses of the heaters: heads 11-16, 21-26, 41, beds 91, 92")
     parser.add_argument("--ambient", type=float, default=25.0, help="temperature of a cold heater, °C")
@@ -66,8 +71,12 @@ def main():
         devices.append(printer)
     if args.dispenser:
         devices.append(Dispenser(PtyLink(args.dispenser, Log(os.path.join(args.log_dir, "dispenser.log")))))
+    aux = None
+    if args.aux:
+        aux = Aux(PtyLink(args.aux, Log(os.path.join(args.log_dir, "aux.log"))))
+        devices.append(aux)
     control_path = args.control or os.path.join(args.log_dir, "standin.control")
-    control = open_control(control_path) if printer else None
+    control = open_control(control_path) if printer or aux else None
     pending = ""
 
     def stop(signum, frame):
@@ -105,7 +114,10 @@ def main():
                 pending += read_control(control)
                 while "\n" in pending:
                     request, pending = pending.split("\n", 1)
-                    if request.strip():
+                    if request.startswith("aux "):
+                        if aux:
+                            aux.request(request[4:])
+                    elif request.strip() and printer:
                         printer.request(request)
             now = time.monotonic()
             for device in devices:

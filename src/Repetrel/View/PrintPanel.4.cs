@@ -1008,6 +1008,7 @@ namespace Repetrel.View
                     Main.main.TALK("Job Finished");
                     Main.main.IncrementSerialNumbers();
                     PrintInProgress = false;
+                    Main.main.setGcodeRangeBarFreeze(false);
                     Main.main.serialCommTool1.PrintingFromFile = false;
                     if (Main.main.serialCommTool1.BigJobStreamReader != null)
                     {

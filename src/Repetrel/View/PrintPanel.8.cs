@@ -750,8 +750,9 @@ namespace Repetrel.View
             errorsfromPrinter.RemoveFirst();
 
 
-            // The fields are split on ':' before being handed to the CAN error handler.
-            ResponeParameters = errorstring.Split(':');
+            // The fields, without the line's end, are split on ':' before being handed to the CAN
+            // error handler.
+            ResponeParameters = errorstring.TrimEnd().Split(':');
 
             Main.main.LogBox.addErrorLog(errorstring);
             ProcessCanErrorMsg(ResponeParameters);

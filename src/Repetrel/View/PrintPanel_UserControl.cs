@@ -277,7 +277,6 @@ namespace Repetrel.View
                     MessageBox.Show("danger you have Can not safely move Z to home, unkown tool offset");
                     return;
                 }
-            injectManualCommand("G0 Z0 H0");
             
             }
             injectManualCommand("G0 Z0 H0");

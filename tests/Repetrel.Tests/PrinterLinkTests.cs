@@ -1,0 +1,240 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Repetrel.View.utils;
+using Xunit;
+using static Repetrel.Tests.StandInPrinter;
+
+namespace Repetrel.Tests
+{
+    /// <summary>
+    /// The printer link jobs, each run in a real main window against the stand-in printer
+    /// (StandInPrinter), checked in the window and in what the stand-in received.
+    /// </summary>
+    [Collection("Main window")]
+    public class PrinterLinkTests
+    {
+        // The COM menu lists the stand-in's port; Apply opens it and saves it, the printer
+        // registers and the window shows it; the terminal shows what goes out and what comes back;
+        // a ping is answered and the heartbeat goes out.
+        [Fact]
+        public void SerialToolConnectsPingsAndShowsTraffic()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                SerialCommTool tool = main.serialCommTool1;
+                Assert.Equal(printer.Port, Properties.Settings.Default.ComportName);
+                Assert.Contains("CONNECTED To 1.0<-->UART1", main.Text);
+                Assert.Contains("Printer connected", tool.logBox1.Rtb.Text);
+
+                Field<ToolStripMenuItem>(main, "TSMISerial").PerformClick();
+                Click(Field<CheckBox>(tool, "CBShowTransmitCharacters"));
+                Click(Field<CheckBox>(tool, "CBShowRecieveCharacters"));
+                Click(Field<CheckBox>(tool, "CB0x01Delta_X_Y_ScaleFactor"));
+                Assert.True(printer.Got("\\tM797 S1"));
+                Click(Field<Label>(tool, "labelTransmitIndicator"));
+                Assert.True(Until(() => tool.logBox1.Rtb.Text.Contains(">IN:statistics lines")), tool.logBox1.Rtb.Text);
+                Assert.Contains("M797 S1", tool.logBox1.Rtb.Text);
+
+                Field<ToolStripMenuItem>(tool, "pINGToolStripMenuItem").PerformClick();
+                Assert.False(tool.pingReplyReceived);
+                Assert.True(Until(() => tool.pingReplyReceived));
+
+                tool.ComWatchDog = 120;
+                Assert.True(printer.Got("<0x0E>"));
+            }
+        }
+
+        /// <summary>
+        /// A job of two layers written to a file, opened into the project and run as the Run Job
+        /// button runs it.
+        /// </summary>
+        private static void RunJob(StandInPrinter printer, params string[] extra)
+        {
+            var lines = new List<string> { "; two layers", "G21", "G90", "G28 X0 Y0" };
+            lines.AddRange(extra);
+            for (int layer = 1; layer <= 2; layer++)
+            {
+                lines.Add("G1 Z" + layer * 0.2f + " F600");
+                lines.Add("M790");
+                lines.AddRange(Enumerable.Range(0, 30).Select(i => "G1 X" + i + " Y" + layer + " E0.1 F1800"));
+            }
+            lines.Add("M30");
+            string file = Path.Combine(printer.LogDir, "job.gcode");
+            File.WriteAllLines(file, lines);
+            printer.Main.ProjectComposerControl.OpenandSaveRecent(file);
+            printer.Main.toolRunJob.PerformClick();
+        }
+
+        // Lines go out in a window of ten unacknowledged ones; the job pauses at the end of a move
+        // and of a layer and resumes; the bar, the line count and the timer move, the range bar is
+        // frozen until the printer's M30 echo ends the job.
+        [Fact]
+        public void GcodeJobRunsPausesResumesAndEnds()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                View.PrintPanel panel = main.printPanel;
+                SerialCommTool tool = main.serialCommTool1;
+                GcodeRangeBar rangeBar = Field<GcodeRangeBar>(main.threedview, "gcodeRangeBar");
+                RunJob(printer);
+                // Paused before the first line goes out, so the printer takes none of them.
+                Click(panel.TBRunPause);
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Paused on end of move"));
+                Func<int> waiting = () => printer.Received().SkipWhile(l => l != "<0x02>").Count(l => !l.StartsWith("<"));
+                Assert.True(Until(() => waiting() == 10));
+                Assert.False(Until(() => waiting() > 10, 1));
+                Assert.Equal(10, tool.acknowledgeCounter);
+                Assert.True(rangeBar.Freezing);
+                Assert.Matches("^00:00:0", panel.labelJobRunTime.Text);
+
+                Click(panel.TBRunPause);
+                Click(panel.buttonPauseAtEndOfLayer);
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text.StartsWith("Paused on end of Layer")), panel.groupBoxPrintControl.Text);
+                Assert.InRange(main.ProgressBarPrintJob.Value, 1, 99);
+                Assert.NotEqual("0", panel.labelJobLineNumber.Text);
+                Click(panel.buttonPauseAtEndOfLayer);
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Finished"), panel.groupBoxPrintControl.Text);
+                Assert.False(rangeBar.Freezing);
+                Assert.False(panel.PrintInProgress);
+                Assert.Equal(tool.acknowledgesSent, tool.acknowledgesReceived);
+            }
+        }
+    
+        // The printer's replies show on the panel: its heads register, their temperatures and
+        // the bed's show on their panels, positions in the position labels, and a device error is
+        // decoded into the error log.
+        [Fact]
+        public void RepliesShowOnThePanel()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                View.PrintPanel panel = printer.Main.printPanel;
+                FDMExtruder head = panel.Extruders[0], bed = panel.Extruders[13];
+                Assert.True(head.Enabled);
+                Assert.Equal("T11 MAKERBUS", head.Text);
+                Assert.True(bed.Enabled);
+                Assert.False(panel.Extruders[1].Enabled);
+
+                head.NudDesiredFushionTemp.Value = bed.NudDesiredFushionTemp.Value = 60;
+                Click(head.TBFusionChamberHeaterEnable);
+                Click(bed.TBHotBedHeaterEnable);
+                Assert.True(Until(() => head.ActualTemperature > 30 && bed.ActualTemperature > 30));
+                Assert.Matches(@"^\d+\.\d°C$", head.labelActualTemperature.Text);
+
+                panel.ExecuteG0(0, 0, 0);
+                Click(Field<ArrowButton>(panel, "arrowButtonYPlus"));
+                Assert.True(Until(() => panel.labelAbsoluteY.Text == "1.000"), panel.labelAbsoluteY.Text);
+
+                printer.Request("error D:C1:0E");
+                Assert.True(Until(() => panel.CanErrorLogBox.Text.Contains("ILLEGAL_ACCESS_ADDRESS")), panel.CanErrorLogBox.Text);
+                Assert.Contains(">ER:D:C1:0E", printer.Main.LogBox.Rtb.Text);
+            }
+        }
+
+        /// <summary>
+        /// Presses an arrow at its middle, which picks its middle step, and clicks it.
+        /// </summary>
+        private static float Jog(ArrowButton arrow)
+        {
+            typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(arrow, new object[] { new MouseEventArgs(MouseButtons.Left, 1, arrow.Width / 2, arrow.Height / 2, 0) });
+            Click(arrow);
+            return arrow.CurrentValueF;
+        }
+
+        // Each axis jogs by the step chosen on its arrow, in the arrow's direction; home, G0 to
+        // zero, the Z fine adjust bytes and the park positions go out.
+        [Fact]
+        public void ManualMotionSendsJogsHomesAndParks()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                View.PrintPanel panel = printer.Main.printPanel;
+                View.FormPrinterSettings settings = Main.printerSettings;
+                settings.LeftHandXaxis = settings.FrontHandYaxis = settings.ZaxisUP = false;
+                foreach (string axis in "XYZABC".Select(a => a.ToString()))
+                {
+                    float up = Jog(Field<ArrowButton>(panel, "arrowButton" + axis + "Plus"));
+                    Assert.True(printer.Got("G0 " + axis + up.ToString(Utils.GCode.format)), axis);
+                    float down = Jog(Field<ArrowButton>(panel, "arrowButton" + axis + "Minus"));
+                    Assert.True(printer.Got("G0 " + axis + (-down).ToString(Utils.GCode.format)), axis);
+                }
+                Assert.Equal(10f, Field<ArrowButton>(panel, "arrowButtonXPlus").CurrentValueF);
+                Assert.True(Until(() => panel.labelAbsoluteX.Text == "0.000"));
+
+                // The park position as the settings keep it.
+                settings.NUDXParkPosition.Value = 12;
+                settings.NUDYParkPosition.Value = 8;
+                settings.NUDZParkPosition.Value = 15;
+                Click(settings.buttonApply);
+                // Z homes upward here, with the tool's distance to its home sensor known.
+                settings.ZaxisUP = true;
+                settings.NUDZHomeSensorOffset.Value = 5;
+
+                Click(Field<Button>(panel, "buttonHomeX"));
+                Click(panel.buttonHomeAll);
+                Click(panel.ButtonHomeZG28);
+                Click(panel.buttonG0XYZ);
+                Click(Field<Button>(panel, "buttonSendZToZero"));
+                Click(panel.buttonCenterOnBuildPlatform);
+                Click(panel.button8);
+                Click(Field<Button>(panel, "buttonFudgeZUp"));
+                Click(Field<Button>(panel, "buttonFudgeDown"));
+                string[] sent = { "\\tG28 X0", "\\tG28 X0 Y0", "\\tG28 Z0", "\\tG0 X0 Y0 Z0", "\\tG0 Z0 H0", "\\tG0 X12 Y8 Z15", "\\tG0 Z15" };
+                Assert.True(Until(() => printer.Received().Where(l => l.StartsWith("\\tG")).SequenceEqual(sent)), string.Join("|", printer.Received()));
+                Assert.Contains("<0x0B>", printer.Received());
+                Assert.Contains("<0x0C>", printer.Received());
+            }
+        }
+
+        // Each control of the heads, the bed and chamber, the spindle and coolant, the laser, the
+        // outputs and the valves sends the M-code it stands for.
+        [Fact]
+        public void ControlsSendTheirMCodes()
+        {
+            using (var printer = new StandInPrinter("11,26,91"))
+            {
+                View.PrintPanel panel = printer.Main.printPanel;
+                FDMExtruder head = panel.Extruders[0], spindle = panel.Extruders[12], bed = panel.HotBed1;
+                head.NudDesiredFushionTemp.Value = 215;
+                head.NUDFanDutyCycle.Value = 40;
+                head.NUDMotorRate.Value = 12;
+                bed.NudDesiredFushionTemp.Value = 70;
+                bed.NUDChamberDesiredTemp.Value = 45;
+                Field<NumericUpDown>(spindle, "NUDSpindleRPM").Value = 9000;
+                var controls = new Dictionary<Control, string>
+                {
+                    { head.TBFusionChamberHeaterEnable, "M104 T11 S215" },
+                    { head.TBFanControl, "M106 T11 S40" },
+                    { head.TBExtruderMotorEnable, "M723 T11 S12" },
+                    { bed.TBHotBedHeaterEnable, "M140 T91 S70" },
+                    { bed.TBChamberHeaterEnable, "M141 S45" },
+                    { spindle.TBMillDrillControl, "M3 T26 S9000" },
+                    { panel.TBChamberFanControl, "\\tM261 S" + panel.NUDChamberFanDuty.Value + " F" + panel.NUDChamberFanPWMFrequency.Value },
+                    { panel.TBChamberUvLed, "\\tM262 S" + panel.NUDChamberUvLedDuty.Value },
+                    { panel.TBM7, "\\tM7 ;Turn On Flood" },
+                    { panel.TBM8, "\\tM8 ;Turn On Mist" },
+                    { Field<Button>(panel, "SendM9"), "\\tM9 ; turn Off Aux Outputs" },
+                    { panel.TBLatheMotorEnable, "\\tM3 B100" },
+                    { panel.TBCO2RelayControl, "\\tM608 S100 P3000" },
+                    { Field<Button>(panel, "buttonValve3"), "\\tM613 V3 D100" },
+                };
+                foreach (KeyValuePair<Control, string> control in controls)
+                {
+                    Click(control.Key);
+                    Assert.True(printer.Got(control.Value), control.Value);
+                }
+                panel.CBDoorLock.Checked = !panel.CBDoorLock.Checked;
+                panel.CBM615_ManualCntrl_OD6.Checked = true;
+                Assert.True(printer.Got("\\tM263 S" + (panel.CBDoorLock.Checked ? "100" : "0")));
+                Assert.True(printer.Got("\\tM615 S100"));
+            }
+        }
+    }
+}
