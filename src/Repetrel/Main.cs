@@ -129,6 +129,8 @@ namespace Repetrel
             printPanel = new PrintPanel();
             splitContainerMain.Panel2.Controls.Add(printPanel);
             printPanel.SetUpJogDirectionArrows();
+            // A head that registers is published to the OPC server with the heads already there.
+            printPanel.ChangedExtruderStatus = (index, enabled) => printPanel.AddExtruderHeadPropertiesToOpcserver();
             SetZHomeButtonVisible();
             PartGallery.SelectPart = printPanel.SetSurferBuddyPartNumber;
             PartGallery.OpenFile = printPanel.ShowBigPicture;

@@ -671,7 +671,7 @@ namespace Repetrel
 										this.incomingstring = "";
 										continue;
 									}
-									if (File.Exists(array2[1]))
+									if (File.Exists(array2[1].Trim()))
 									{
 										this.logBox1.addErrorLog("Starting remote print from file\n " + array2[1] + "\n");
 										this.incomingstring = "";
@@ -1307,9 +1307,11 @@ namespace Repetrel
 
 		public void OpenDataLogFile(string DataLogFileNameRoot)
 		{
-			if (!Directory.Exists("C:\\ComLogFiles"))
+			// Mono maps the backslashes of a file's path but not of a folder's.
+			string folder = "C:\\ComLogFiles".Replace('\\', Path.DirectorySeparatorChar);
+			if (!Directory.Exists(folder))
 			{
-				Directory.CreateDirectory("C:\\ComLogFiles");
+				Directory.CreateDirectory(folder);
 			}
 			this.RenameComLogFiles(DataLogFileNameRoot);
 			this.CurrentLogFile = DataLogFileNameRoot;

@@ -4,7 +4,7 @@ set; notes/serial.md 3.3, printpanel_c.md 3.2): a remote control that sends the 
 passed on to the printer), and on the same line the high-voltage supply, which the program drives
 with Modbus-RTU frames.
 
-What the program sends is logged: text lines as text, Modbus frames in hex with their CRC checked
+What the program sends is logged: text lines (ended by a line feed) as text, Modbus frames in hex with their CRC checked
 (CRC-16/Modbus, low byte first). A frame starts with a byte that is no printable character (the
 slave address); its length follows from its function code. The program reads no answer to the
 frames, so none is given. The lines the remote control sends come through the stand-in's control
@@ -56,11 +56,11 @@ class Aux:
                 if length is not None and len(self.binary) >= length:
                     self.frame(bytes(self.binary))
                     self.binary = bytearray()
+            elif ch == "\n":
+                self.link.log.write("<", shown(self.text))
+                self.text = ""
             else:
                 self.text += ch
-                if ch in "\r\n":
-                    self.link.log.write("<", shown(self.text))
-                    self.text = ""
 
     def frame(self, data):
         crc = crc16(data[:-2])

@@ -53,6 +53,10 @@ class PtyLink:
         if os.path.lexists(link_path):
             if not os.path.islink(link_path):
                 raise SystemExit("%s exists and is no link; choose another port path" % link_path)
+            if os.path.exists(link_path):
+                raise SystemExit("%s links to %s, which is there; another stand-in may use it"
+                                 % (link_path, os.readlink(link_path)))
+            # A link left by a stand-in that did not end well.
             os.unlink(link_path)
         try:
             os.symlink(self.device_name, link_path)

@@ -236,5 +236,160 @@ namespace Repetrel.Tests
                 Assert.True(printer.Got("\\tM615 S100"));
             }
         }
+    
+        // Kill stops the job: the controller's link is reset, no job line follows, and the head
+        // is lifted and homed as the settings ask.
+        [Fact]
+        public void KillStopsTheJobAndParks()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                Main.printerSettings.CBHomeXYAfterJobKill.Checked = true;
+                main.ZRetractOnJobKill = 5;
+                RunJob(printer);
+                Click(main.printPanel.TBRunPause);
+                Assert.True(Until(() => main.serialCommTool1.acknowledgeCounter == 10));
+                main.toolKillJob.PerformClick();
+                Func<string[]> afterKill = () => printer.Received().SkipWhile(l => l != "<0x08>").Skip(1).ToArray();
+                string[] park = { "\\tG91", "\\tG0 Z5", "\\tG90", "\\tG28 X0 Y0" };
+                Assert.True(Until(() => afterKill().SequenceEqual(park)), string.Join("|", afterKill()));
+                Assert.False(Until(() => afterKill().Length > park.Length, 1));
+                Assert.Equal("Job Killed", main.printPanel.groupBoxPrintControl.Text);
+                Assert.False(main.serialCommTool1.PrintJobRunning());
+                Assert.False(Field<GcodeRangeBar>(main.threedview, "gcodeRangeBar").Freezing);
+            }
+        }
+
+        // The actions in M792 and M0 comments of a job run when the printer echoes their line:
+        // speech and caption, beep, data view message, a line to the aux port, the position log,
+        // the receive log, a shell command, a camera picture and the picture shown at the pause.
+        [Fact]
+        public void CommentActionsRunFromTheJob()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                SerialCommTool aux = main.serialCommToolExternalControl;
+                Assert.True(printer.Select(aux, printer.AuxPort));
+                Click(aux.CBAddbackslashN);
+                Click(main.serialCommTool1.CBLogToFile);
+                string dir = printer.LogDir, csvName = "LINK" + Guid.NewGuid().ToString("N").ToUpper();
+                string shell = Path.Combine(dir, "mark.sh"), csv = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PrinterDataFiles", csvName + ".csv");
+                File.WriteAllText(shell, "#!/bin/sh\necho ran > '" + dir + "/shell.txt'\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + shell).WaitForExit();
+                RunJob(printer, "M792 ;LOG_RCV_START " + dir + "/rcv.log", "M792 ;SAY layer one;BEEP;ADD_LOGVIEW_MESSAGE:first layer",
+                    "M792 ;SEND hello aux", "M792 ;LOG_XYZ_TOFILE FILE_NAME" + csvName, "M792 ;SHELL " + shell,
+                    "M792 ;SNAP1 " + dir + "/snap.jpg", "M0 ;PIC " + dir + "/snap.jpg", "M792 ;LOG_RCV_STOP");
+
+                Assert.True(Until(() => main.M0PictureViewer.Image != null), main.printPanel.groupBoxPrintControl.Text);
+                Assert.Same(main.TPMediaPlayer, main.tabControlSlicerEditorViewer.SelectedTab);
+                Assert.False(main.printPanel.TBRunPause.STATE);
+                // Temperatures come in while the job waits, into the receive log.
+                Until(() => false, 0.5);
+                Click(main.printPanel.TBRunPause);
+                Assert.True(Until(() => main.printPanel.groupBoxPrintControl.Text == "Job Finished"), main.printPanel.groupBoxPrintControl.Text);
+                Assert.Contains("FIRST LAYER", main.logMasterRichTextBoxDataPoints.Rtb.Text);
+                Assert.True(printer.Got("hello aux", "aux"));
+                Assert.True(Until(() => File.Exists(Path.Combine(dir, "shell.txt"))), "shell");
+                Assert.True(File.Exists(Path.Combine(dir, "snap.jpg")));
+                Assert.StartsWith("X,Y,Z,Probe", File.ReadAllText(csv));
+                File.Delete(csv);
+                Assert.Contains(">RT:", File.ReadAllText(Path.Combine(dir, "rcv.log")));
+                Assert.Contains("LAYER ONE", File.ReadAllText(Path.Combine(dir, "Log Files", "ApplicationLog.txt")));
+            }
+        }
+
+        // The aux port's remote control starts a job from a file and kills it, marks the MEG
+        // device there and passes other lines on to the printer; the high-voltage supply's
+        // buttons send their Modbus frames there with a correct CRC.
+        [Fact]
+        public void AuxPortStartsAndKillsJobsAndTakesTheSupplyFrames()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                View.PrintPanel panel = main.printPanel;
+                SerialCommTool aux = main.serialCommToolExternalControl;
+                Assert.True(printer.Select(aux, printer.AuxPort));
+                Assert.Equal(printer.AuxPort, Properties.Settings.Default.AuxComportName);
+                Assert.Equal(printer.Port, Properties.Settings.Default.ComportName);
+
+                string file = Path.Combine(printer.LogDir, "remote.gcode");
+                File.WriteAllLines(file, new[] { "G28 X0 Y0", "M0", "G1 X5 Y5", "M30" });
+                printer.Request("aux PRINT;" + file);
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Paused on end of move" || !panel.TBRunPause.STATE && main.serialCommTool1.PrintingFromFile));
+                printer.Request("aux KILL");
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Killed"));
+                Assert.True(printer.Got("<0x08>"));
+                Assert.DoesNotContain(">PO:X5.000", File.ReadAllText(Path.Combine(printer.LogDir, "printer.log")));
+
+                printer.Request("aux Q1");
+                Button megOn = Field<Button>(aux, "button_MEG_ON");
+                Assert.True(Until(() => megOn.Enabled));
+                Assert.Equal(Color.Lime, megOn.BackColor);
+                Click(megOn);
+                Assert.True(printer.Got("O0", "aux"));
+                printer.Request("aux G28 Y0");
+                Assert.True(printer.Got("\\tG28 Y0"));
+
+                Click(Field<Button>(panel, "button26"));
+                Field<NumericUpDown>(panel, "NUD_KiloVolts").Value = 7.5m;
+                Field<NumericUpDown>(panel, "NUD_MilliAmps").Value = 0.5m;
+                Click(Field<Button>(panel, "buttonSetHighVoltage"));
+                Click(Field<Button>(panel, "button38"));
+                foreach (string frame in new[] { "01 05 00 00 FF 00", "01 10 00 00 00 02 04 04 00 08 00", "01 05 00 00 00 00" })
+                    Assert.True(Until(() => printer.Received("aux").Any(l => l.StartsWith("modbus " + frame) && l.EndsWith("crc ok"))), frame);
+            }
+        }
+
+        // The heads the printer registers are published to the OPC server with their values,
+        // and the printer's messages, positions and heartbeat reach it.
+        [Fact]
+        public void HeadVariablesAndMessagesReachTheOpcServer()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                string published = Path.Combine(main.appDataPath, "OpcServer.txt");
+                Func<string[]> nodes = () => File.ReadAllLines(published);
+                main.printPanel.Extruders[0].NudDesiredFushionTemp.Value = 60;
+                Click(main.printPanel.Extruders[0].TBFusionChamberHeaterEnable);
+                Assert.True(Until(() => nodes().Any(n => n.StartsWith("Extruder0.ActualTemperature=") && float.Parse(n.Split('=')[1], Utils.GCode.format) > 30)));
+                Assert.Contains("Extruder0.Address=11", nodes());
+                Assert.Contains("Extruder13.Address=91", nodes());
+                Assert.Contains("Messages.EventLog=Pritner Connected", nodes());
+                Assert.Contains("Printer.XPositionInMM=0.000", nodes());
+                printer.Request("error L:X");
+                Assert.True(Until(() => nodes().Contains("Messages.EventLog=>ER:L:X")), string.Join("|", nodes()));
+                main.serialCommTool1.ComWatchDog = 120;
+                Assert.True(Until(() => nodes().Contains("Printer.HeartBeat=0")));
+            }
+        }
+
+        // Saving the printer's port keeps the other settings (under Mono a save wrote every
+        // setting not changed since the load as empty), so the aux port does not take the
+        // printer's port the next time the program starts.
+        [Fact]
+        public void SavingThePrinterPortKeepsTheAuxPortSettings()
+        {
+            Properties.Settings settings = Properties.Settings.Default;
+            settings.AuxComportName = "OFF";
+            settings.AuxPrinterBaudRate = "19200";
+            settings.Save();
+            settings.Reload();
+            using (var tool = new SerialCommTool())
+            {
+                tool.comPortSelectionEventHandler(new ToolStripMenuItem("OFF"), EventArgs.Empty);
+                tool.SaveCommSetting();
+            }
+            settings.Reload();
+            using (var aux = new SerialCommTool { AuxComport = true })
+            {
+                aux.LoadCommSetting();
+                Assert.Equal("OFF", aux.selectedCOMPort);
+                Assert.Equal(19200, aux.selectedBaudRate);
+            }
+        }
     }
 }

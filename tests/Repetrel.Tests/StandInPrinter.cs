@@ -20,25 +20,37 @@ namespace Repetrel.Tests
     {
         public readonly string Port, AuxPort, LogDir;
         public readonly Main Main;
-        private readonly Process process;
+        private Process process;
 
         /// <param name="heads">Addresses of the printer's heads and beds, which it registers.</param>
         public StandInPrinter(string heads = "11,91")
         {
             LogDir = WebPanelTests.NewFolder();
-            // The window first, so that it finds no saved port of an earlier run open.
+            // The window first, with no saved port, so that it opens no device of an earlier run
+            // or of another program.
+            Properties.Settings.Default.ComportName = Properties.Settings.Default.AuxComportName = "OFF";
             Main = WebPanelTests.NewMain(LogDir);
             Main.Show();
-            int n = Enumerable.Range(50, 48).First(i => !File.Exists("/dev/ttyUSB" + i) && !File.Exists("/dev/ttyUSB" + (i + 1)));
-            Port = "/dev/ttyUSB" + n;
-            AuxPort = "/dev/ttyUSB" + (n + 1);
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "stubs", "printer", "standin.py")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
-            process = Process.Start(new ProcessStartInfo("python3", string.Join(" ", "\"" + Path.Combine(root, "stubs", "printer", "standin.py") + "\"",
-                "--printer", Port, "--aux", AuxPort, "--dispenser", "\"\"", "--heads", heads, "--report-interval", "0.2", "--log-dir", "\"" + LogDir + "\""))
-            { UseShellExecute = false });
-            Assert.True(Until(() => File.Exists(Port) && File.Exists(AuxPort) && File.Exists(Path.Combine(LogDir, "standin.control"))), "the stand-in did not start");
+            // A free pair of links, from a place of its own, so that test runs side by side
+            // seldom meet; the stand-in takes no link that is in use.
+            var random = new Random();
+            for (int attempt = 0; process == null || process.HasExited; attempt++)
+            {
+                Assert.True(attempt < 20, "no free /dev/ttyUSB links for the stand-in");
+                int n = 50 + 2 * random.Next(24);
+                Port = "/dev/ttyUSB" + n;
+                AuxPort = "/dev/ttyUSB" + (n + 1);
+                if (File.Exists(Port) || File.Exists(AuxPort))
+                    continue;
+                File.Delete(Path.Combine(LogDir, "standin.control"));
+                process = Process.Start(new ProcessStartInfo("python3", string.Join(" ", "\"" + Path.Combine(root, "stubs", "printer", "standin.py") + "\"",
+                    "--printer", Port, "--aux", AuxPort, "--dispenser", "\"\"", "--heads", heads, "--report-interval", "0.2", "--log-dir", "\"" + LogDir + "\""))
+                { UseShellExecute = false, RedirectStandardOutput = true });
+                Until(() => process.HasExited || File.Exists(Path.Combine(LogDir, "standin.control")));
+            }
             Assert.True(Select(Main.serialCommTool1, Port), "the printer did not register");
         }
 
@@ -53,8 +65,10 @@ namespace Repetrel.Tests
             ToolStripMenuItem com = Field<ToolStripMenuItem>(tool, "COMToolStripMenuItem");
             com.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == port).PerformClick();
             Field<ToolStripMenuItem>(tool, "applyToolStripMenuItem").PerformClick();
-            // The printer is sent the machine settings once it registers.
-            return Until(() => tool.AuxComport ? tool.serialPort1.IsOpen
+            // The printer is sent the machine settings once it registers; the aux device is
+            // ready once it has seen the port open.
+            string auxLog = Path.Combine(LogDir, "aux.log");
+            return Until(() => tool.AuxComport ? File.Exists(auxLog) && File.ReadAllText(auxLog).Contains("program opened the port")
                 : tool.connected && Main.WarmInjectCommands.Count == 0 && Main.HotInjectCommands.Count == 0 && tool.acknowledgeCounter == 0);
         }
 
@@ -125,6 +139,8 @@ namespace Repetrel.Tests
             Main.serialCommTool1.closeSerialPort();
             Main.serialCommToolExternalControl.closeSerialPort();
             Main.Dispose();
+            Properties.Settings.Default.ComportName = Properties.Settings.Default.AuxComportName = "OFF";
+            Properties.Settings.Default.Save();
             Process.Start("kill", "-TERM " + process.Id).WaitForExit();
             if (!process.WaitForExit(5000))
                 process.Kill();

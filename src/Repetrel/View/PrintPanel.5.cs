@@ -36,7 +36,8 @@ namespace Repetrel.View
 
             if (CommandString != null)
             {
-                String[] SplitCommentCommands = CommandString.Split(';');
+                // The comment ends with its line's end, which no action takes as part of its text.
+                String[] SplitCommentCommands = CommandString.TrimEnd('\r', '\n').Split(';');
 
                 foreach (String ActionString in SplitCommentCommands)
                 {
@@ -272,7 +273,8 @@ namespace Repetrel.View
                 }
             }
 
-            string basePath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)+ "\\PrinterDataFiles";
+            // Mono maps the backslashes of a file's path but not of a folder's.
+            string basePath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "PrinterDataFiles");
             if (!Directory.Exists(basePath))
             {
                 Directory.CreateDirectory(basePath);
