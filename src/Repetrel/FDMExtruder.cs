@@ -107,9 +107,10 @@ namespace Repetrel
             set
             {
                 headType = value;
+                // Taken from the type, not read back: a box reads as hidden until its panel shows.
                 groupHotBed.Visible = value == HeadType.HOTBED;
                 groupMotor.Visible = IsMotor;
-                groupHeater.Visible = !groupHotBed.Visible && !groupMotor.Visible;
+                groupHeater.Visible = value != HeadType.HOTBED && !IsMotor;
             }
         }
 

@@ -225,6 +225,9 @@ namespace Repetrel.Tests
                     { panel.TBCO2RelayControl, "\\tM608 S100 P3000" },
                     { Field<Button>(panel, "buttonValve3"), "\\tM613 V3 D100" },
                 };
+                // The bed shows its bed and chamber buttons, not a head's.
+                Assert.True(bed.WorkingGroupBoxArray[2].Visible);
+                Assert.False(bed.WorkingGroupBoxArray[1].Visible);
                 foreach (KeyValuePair<Control, string> control in controls)
                 {
                     Click(control.Key);
