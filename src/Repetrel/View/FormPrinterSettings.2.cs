@@ -320,9 +320,9 @@ namespace Repetrel.View
             SettingsNuds[159] = NUDG38XStop;
             SettingsNuds[160] = NUDG38XSpace;
 
-            SettingsNuds[161] = NUDG38XStart;
-            SettingsNuds[162] = NUDG38XStop;
-            SettingsNuds[163] = NUDG38XSpace;
+            SettingsNuds[161] = NUDG38YStart;
+            SettingsNuds[162] = NUDG38YStop;
+            SettingsNuds[163] = NUDG38YSpace;
 
             SettingsNuds[164] = NUDMaxMoveWhenProbing;
 
@@ -337,6 +337,10 @@ namespace Repetrel.View
             SettingsNuds[171] = NudFixture3Xoffset;
             SettingsNuds[172] = NudFixture3Yoffset;
             SettingsNuds[173] = NudFixture3Zoffset;
+
+            SettingsNuds[181] = NudFixture4Xoffset;
+            SettingsNuds[182] = NudFixture4Yoffset;
+            SettingsNuds[183] = NudFixture4Zoffset;
 
             SettingsNuds[174] = NUDSpindleEncoderMultiplier;
 
@@ -532,6 +536,7 @@ namespace Repetrel.View
             ComboBoxes[34] = comboBoxHeader10;
 
             ComboBoxes[35] = CMDPrintMode;
+            ComboBoxes[36] = comboBoxHeader8;
             
             
             //Color buttons   

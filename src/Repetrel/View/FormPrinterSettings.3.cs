@@ -34,12 +34,12 @@ namespace Repetrel.View
 
             // Each default is the control's current text, so a missing value leaves the control as
             // it was. A value stored as anything other than a string makes the cast throw.
-            TextBoxDumpAreaLeft.Text = (string)printerKey.GetValue("dumpAreaLeft", TextBoxDumpAreaLeft.Text);
-            TextBoxDumpAreaFront.Text = (string)printerKey.GetValue("dumpAreaFront", TextBoxDumpAreaFront.Text);
-            TextBoxDumpAreaWidth.Text = (string)printerKey.GetValue("dumpAreaWidth", TextBoxDumpAreaWidth.Text);
-            TextBoxDumpAreaDepth.Text = (string)printerKey.GetValue("dumpAreaDepth", TextBoxDumpAreaDepth.Text);
+            TextBoxDumpAreaLeft.Text = (string)printerKey.GetValue("TextBoxDumpAreaLeft", TextBoxDumpAreaLeft.Text);
+            TextBoxDumpAreaFront.Text = (string)printerKey.GetValue("TextBoxDumpAreaFront", TextBoxDumpAreaFront.Text);
+            TextBoxDumpAreaWidth.Text = (string)printerKey.GetValue("TextBoxDumpAreaWidth", TextBoxDumpAreaWidth.Text);
+            TextBoxDumpAreaDepth.Text = (string)printerKey.GetValue("TextBoxDumpAreaDepth", TextBoxDumpAreaDepth.Text);
             textBoxDefaultImageCapturePath.Text = (string)printerKey.GetValue("DefaultImageCapturePath", textBoxDefaultImageCapturePath.Text);
-            TextBoxFilterPath.Text = (string)printerKey.GetValue("filterPath", TextBoxFilterPath.Text);
+            TextBoxFilterPath.Text = (string)printerKey.GetValue("TextBoxFilterPath", TextBoxFilterPath.Text);
             textBoxProbeDataCsvFile.Text = (string)printerKey.GetValue("textBoxProbeDataCsvFile", textBoxProbeDataCsvFile.Text);
             textBoxSurferbuddyRootDirectory.Text = (string)printerKey.GetValue("textBoxSurferbuddyRootDirectory", textBoxSurferbuddyRootDirectory.Text);
             textBoxQcDumpPath.Text = (string)printerKey.GetValue("textBoxQcDumpPath", textBoxQcDumpPath.Text);
