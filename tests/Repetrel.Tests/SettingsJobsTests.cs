@@ -125,5 +125,121 @@ namespace Repetrel.Tests
                 main.Dispose();
             });
         }
+
+        // Apply sends the motion parameters, the print area reaches PrintSettingsInfo and the
+        // size the 2D view scales by, the print mode the views' PrintSettingsInfo.
+        [Fact]
+        public void ApplySendsTheMotionParametersAndThePrintArea()
+        {
+            KeepingHydra(() =>
+            {
+                using (var printer = new StandInPrinter())
+                {
+                    FormPrinterSettings settings = Main.printerSettings;
+                    settings.NUDXMaxTravelInMM.Value = 250;
+                    settings.CBReverseYMotor.Checked = true;
+                    settings.CBReverseZMotorHomeDirection.Checked = true;
+                    settings.NUDZHomeSensorOffset.Value = 5;
+                    Click(settings.buttonApply);
+
+                    string travel = "M91 X250 Y" + settings.NUDYMaxTravelInMM.Value + " Z" + settings.NUDZMaxTravelInMM.Value;
+                    Assert.True(Until(() => printer.Received().Any(l => l.StartsWith(travel))), travel);
+                    Assert.True(Until(() => printer.Received().Any(l => l.StartsWith("M94 X") && l.Contains(" Y1 "))));
+                    Assert.True(printer.Got("M660 H0 Z5"));
+                    Assert.Equal(250, printer.Main.PrintSettingsInfo.BedWidth);
+                    Assert.Equal(Utils.M9TWOSTATUSTYPE.High, printer.Main.PrintSettingsInfo.M94.Y);
+                    Click(settings.buttonOK);
+                    Assert.Equal(250, settings.PrintAreaWidth);
+
+                    settings.CMDPrintMode.SelectedIndex = (int)Utils.PrintMode.POLAR;
+                    Assert.Equal(Utils.PrintMode.POLAR, printer.Main.PrintSettingsInfo.Mode);
+                    Assert.Equal((float)settings.NUDPolarSize.Value, printer.Main.PrintSettingsInfo.BedDiameter);
+                    settings.CMDPrintMode.SelectedIndex = (int)Utils.PrintMode.CARTESIAN;
+                }
+            });
+        }
+
+        // Write flash sends the registry values and the M-code lines after an erase, the stand-in
+        // keeps them; Read fills the editor from the stand-in's flash; Import sets the boxes from
+        // the editor's name = value lines.
+        [Fact]
+        public void FlashIsWrittenReadAndImported()
+        {
+            KeepingHydra(() =>
+            {
+                using (var printer = new StandInPrinter())
+                {
+                    FormPrinterSettings settings = Main.printerSettings;
+                    settings.NUDXAcceleration.Value = 321;
+                    Click(settings.buttonApply);
+                    var shown = new List<string>();
+                    Answer(Press(DialogResult.Yes), shown);
+                    Click(Field<Button>(settings, "button3"));
+                    Assert.Contains(shown, t => t.Contains("Write Settings"));
+                    Assert.True(printer.Got("M762 P666 S0"));
+                    Assert.True(printer.Got("M762 P666 S1;NUDXAcceleration=321"));
+                    Assert.True(Until(() => printer.Received().Any(l => l.StartsWith("M762 P666 S1;*M208 X321 "))));
+
+                    Click(Field<Button>(settings, "button2"));
+                    Assert.True(printer.Got("\\tM761 P1 S1"));
+                    Assert.True(Until(() => printer.Main.RTBGCodeEditor.Text.Contains("NUDXAcceleration=321")));
+
+                    printer.Main.RTBGCodeEditor.Text = "NUDXAcceleration = 456\n*M208 X1\nnot a setting\n";
+                    Click(Field<Button>(settings, "buttonUpDateFromTextBox"));
+                    Assert.Equal(456, settings.NUDXAcceleration.Value);
+                }
+            });
+        }
+
+        // The G53-G59 buttons send the work offsets; the copy buttons take the probed deltas.
+        [Fact]
+        public void WorkOffsetsAreSentAndTakeTheProbedDeltas()
+        {
+            KeepingHydra(() =>
+            {
+                using (var printer = new StandInPrinter())
+                {
+                    FormPrinterSettings settings = Main.printerSettings;
+                    printer.Main.printPanel.XDeltaOffset = 12.5f;
+                    printer.Main.printPanel.YDeltaOffset = -3;
+                    Click(Field<Button>(settings, "button10"));
+                    Click(Field<Button>(settings, "button1"));
+                    Click(settings.button9);
+                    Assert.True(printer.Got("\\tG54 X12.5 Y-3"));
+                    Assert.True(printer.Got("\\tG53"));
+                }
+            });
+        }
+
+        // The seed comes from the controller; a key of the wrong form is refused before anything
+        // is sent; a key of the right form is sent and the controller's INVALID is told.
+        [Fact]
+        public void FirmwareKeyCheckStaysWithTheController()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                FormPrinterSettings settings = Main.printerSettings;
+                TextBox seed = settings.textBoxFirmwareSeedString, key = settings.textBoxFirmwareKey;
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(seed, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+                Assert.True(Until(() => seed.Text.Length == 16));
+
+                Button flash = Field<Button>(settings, "buttonFlashFirmwareKey");
+                var mouseClick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                var shown = new List<string>();
+                key.Text = "too short";
+                Answer(Press(DialogResult.Yes));
+                Answer(Press(DialogResult.OK), shown);
+                mouseClick.Invoke(flash, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Assert.Contains(shown, t => t.Contains("Invalid key format"));
+
+                key.Text = "ABCDEFGHIJKLMNO__PQRSTUVWXYZ0123";
+                Answer(Press(DialogResult.Yes));
+                mouseClick.Invoke(flash, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Assert.True(printer.Got("M687 ;ABCDEFGHIJKLMNO__PQRSTUVWXYZ0123"));
+                Assert.True(Until(() => key.Text == "INVALID"));
+                Assert.Contains(printer.Received(), l => l == "M762 P666 S1 R1;*M687 ;ABCDEFGHIJKLMNO__PQRSTUVWXYZ0123");
+            }
+        }
     }
 }

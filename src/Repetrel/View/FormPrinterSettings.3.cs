@@ -652,11 +652,11 @@ namespace Repetrel.View
             printInfo.M93.C = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBInvertCHomeSense));
 
             printInfo.M94.X = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseXMotor));
-            printInfo.M94.Y = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseXMotor));
-            printInfo.M94.Z = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseXMotor));
-            printInfo.M94.A = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseXMotor));
-            printInfo.M94.B = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseXMotor));
-            printInfo.M94.C = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseXMotor));
+            printInfo.M94.Y = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseYMotor));
+            printInfo.M94.Z = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseZMotor));
+            printInfo.M94.A = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseAMotor));
+            printInfo.M94.B = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseBMotor));
+            printInfo.M94.C = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBReverseCMotor));
 
             printInfo.M95.X = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXDriverFaultPolarity));
             printInfo.M95.Y = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBYDriverFaultPolarity));
@@ -666,18 +666,18 @@ namespace Repetrel.View
             printInfo.M95.C = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBCDriverFaultPolarity));
 
             printInfo.M96.X = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXMotorEnablePolarity));
-            printInfo.M96.Y = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXMotorEnablePolarity));
-            printInfo.M96.Z = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXMotorEnablePolarity));
-            printInfo.M96.A = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXMotorEnablePolarity));
-            printInfo.M96.B = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXMotorEnablePolarity));
-            printInfo.M96.C = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXMotorEnablePolarity));
+            printInfo.M96.Y = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBYMotorEnablePolarity));
+            printInfo.M96.Z = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBZMotorEnablePolarity));
+            printInfo.M96.A = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBAMotorEnablePolarity));
+            printInfo.M96.B = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBBMotorEnablePolarity));
+            printInfo.M96.C = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBCMotorEnablePolarity));
 
             printInfo.M97.X = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBXMotorStepPolarity));
-            printInfo.M97.Y = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBXMotorStepPolarity));
-            printInfo.M97.Z = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBXMotorStepPolarity));
-            printInfo.M97.A = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBXMotorStepPolarity));
-            printInfo.M97.B = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBXMotorStepPolarity));
-            printInfo.M97.C = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBXMotorStepPolarity));
+            printInfo.M97.Y = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBYMotorStepPolarity));
+            printInfo.M97.Z = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBZMotorStepPolarity));
+            printInfo.M97.A = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBAMotorStepPolarity));
+            printInfo.M97.B = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBBMotorStepPolarity));
+            printInfo.M97.C = (Utils.M9TWOSTATUSTYPE)int.Parse(SetCharacterFromCheckBoxState(CBCMotorStepPolarity));
 
             printInfo.M99.X = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBXLimit2Polarity));
             printInfo.M99.Y = (Utils.M9THREESTATUSTYPE)int.Parse(SetCharacterFromTriStateBox(CBYLimit2Polarity));
