@@ -53,7 +53,7 @@ namespace Repetrel.Tests
         {
             return form =>
             {
-                All(form).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text == "" || c.Text == path).Text = path;
+                All(form).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*")).Text = path;
                 All(form).OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save").PerformClick();
             };
         }
@@ -90,39 +90,76 @@ namespace Repetrel.Tests
             }
         }
 
+        /// <summary>
+        /// A main window with no serial port chosen, so that it opens no device of another run.
+        /// </summary>
+        private static Main NewMain(string root)
+        {
+            Properties.Settings.Default.ComportName = Properties.Settings.Default.AuxComportName = "OFF";
+            return WebPanelTests.NewMain(root);
+        }
+
+        /// <summary>
+        /// A job in a new main window (NewMain) on the folder given, closed after it.
+        /// </summary>
+        private static void InWindow(string root, Action<Main, FormPrinterSettings> job)
+        {
+            Main main = NewMain(root);
+            try
+            {
+                job(main, Main.printerSettings);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A job in a window connected to the stand-in printer, with the registry values kept.
+        /// </summary>
+        private static void WithPrinter(Action<StandInPrinter, FormPrinterSettings> job)
+        {
+            KeepingHydra(() =>
+            {
+                using (var printer = new StandInPrinter())
+                    job(printer, Main.printerSettings);
+            });
+        }
+
         // Values of each kind, changed in the form and taken with OK, are there again in the
         // next window the program makes.
         [Fact]
         public void SettingsComeBackAfterOkAndRestart()
         {
             string root = WebPanelTests.NewFolder();
+            bool mark = false;
             KeepingHydra(() =>
             {
-                Main main = WebPanelTests.NewMain(root);
-                FormPrinterSettings settings = Main.printerSettings;
-                settings.NUDG38YStart.Value = 7.5m;
-                settings.NudFixture4Xoffset.Value = 3;
-                settings.CBShowMark.Checked = !settings.CBShowMark.Checked;
-                bool mark = settings.CBShowMark.Checked;
-                settings.CBInvertXHomeSense.Text = "None";
-                settings.comboBoxHeader8.SelectedIndex = 2;
-                settings.CBTFilamentColor03.CurrentColor = Color.FromArgb(255, 10, 20, 30);
-                Field<TextBox>(settings, "xDir01").Text = "0.25";
-                settings.TextBoxDumpAreaLeft.Text = "12";
-                Click(settings.buttonOK);
-                main.Dispose();
-
-                main = WebPanelTests.NewMain(root);
-                settings = Main.printerSettings;
-                Assert.Equal(7.5m, settings.NUDG38YStart.Value);
-                Assert.Equal(3, settings.NudFixture4Xoffset.Value);
-                Assert.Equal(mark, settings.CBShowMark.Checked);
-                Assert.Equal("None", settings.CBInvertXHomeSense.Text);
-                Assert.Equal(2, settings.comboBoxHeader8.SelectedIndex);
-                Assert.Equal(Color.FromArgb(255, 10, 20, 30).ToArgb(), settings.CBTFilamentColor03.CurrentColor.ToArgb());
-                Assert.Equal("0.25", Field<TextBox>(settings, "xDir01").Text);
-                Assert.Equal("12", settings.TextBoxDumpAreaLeft.Text);
-                main.Dispose();
+                InWindow(root, (main, settings) =>
+                {
+                    settings.NUDG38YStart.Value = 7.5m;
+                    settings.NudFixture4Xoffset.Value = 3;
+                    settings.CBShowMark.Checked = !settings.CBShowMark.Checked;
+                    mark = settings.CBShowMark.Checked;
+                    settings.CBInvertXHomeSense.Text = "None";
+                    settings.comboBoxHeader8.SelectedIndex = 2;
+                    settings.CBTFilamentColor03.CurrentColor = Color.FromArgb(255, 10, 20, 30);
+                    Field<TextBox>(settings, "xDir01").Text = "0.25";
+                    settings.TextBoxDumpAreaLeft.Text = "12";
+                    Click(settings.buttonOK);
+                });
+                InWindow(root, (main, settings) =>
+                {
+                    Assert.Equal(7.5m, settings.NUDG38YStart.Value);
+                    Assert.Equal(3, settings.NudFixture4Xoffset.Value);
+                    Assert.Equal(mark, settings.CBShowMark.Checked);
+                    Assert.Equal("None", settings.CBInvertXHomeSense.Text);
+                    Assert.Equal(2, settings.comboBoxHeader8.SelectedIndex);
+                    Assert.Equal(Color.FromArgb(255, 10, 20, 30).ToArgb(), settings.CBTFilamentColor03.CurrentColor.ToArgb());
+                    Assert.Equal("0.25", Field<TextBox>(settings, "xDir01").Text);
+                    Assert.Equal("12", settings.TextBoxDumpAreaLeft.Text);
+                });
             });
         }
 
@@ -131,31 +168,27 @@ namespace Repetrel.Tests
         [Fact]
         public void ApplySendsTheMotionParametersAndThePrintArea()
         {
-            KeepingHydra(() =>
+            WithPrinter((printer, settings) =>
             {
-                using (var printer = new StandInPrinter())
-                {
-                    FormPrinterSettings settings = Main.printerSettings;
-                    settings.NUDXMaxTravelInMM.Value = 250;
-                    settings.CBReverseYMotor.Checked = true;
-                    settings.CBReverseZMotorHomeDirection.Checked = true;
-                    settings.NUDZHomeSensorOffset.Value = 5;
-                    Click(settings.buttonApply);
+            settings.NUDXMaxTravelInMM.Value = 250;
+            settings.CBReverseYMotor.Checked = true;
+            settings.CBReverseZMotorHomeDirection.Checked = true;
+            settings.NUDZHomeSensorOffset.Value = 5;
+            Click(settings.buttonApply);
 
-                    string travel = "M91 X250 Y" + settings.NUDYMaxTravelInMM.Value + " Z" + settings.NUDZMaxTravelInMM.Value;
-                    Assert.True(Until(() => printer.Received().Any(l => l.StartsWith(travel))), travel);
-                    Assert.True(Until(() => printer.Received().Any(l => l.StartsWith("M94 X") && l.Contains(" Y1 "))));
-                    Assert.True(printer.Got("M660 H0 Z5"));
-                    Assert.Equal(250, printer.Main.PrintSettingsInfo.BedWidth);
-                    Assert.Equal(Utils.M9TWOSTATUSTYPE.High, printer.Main.PrintSettingsInfo.M94.Y);
-                    Click(settings.buttonOK);
-                    Assert.Equal(250, settings.PrintAreaWidth);
+            string travel = "M91 X250 Y" + settings.NUDYMaxTravelInMM.Value + " Z" + settings.NUDZMaxTravelInMM.Value;
+            Assert.True(Until(() => printer.Received().Any(l => l.StartsWith(travel))), travel);
+            Assert.True(Until(() => printer.Received().Any(l => l.StartsWith("M94 X") && l.Contains(" Y1 "))));
+            Assert.True(printer.Got("M660 H0 Z5"));
+            Assert.Equal(250, printer.Main.PrintSettingsInfo.BedWidth);
+            Assert.Equal(Utils.M9TWOSTATUSTYPE.High, printer.Main.PrintSettingsInfo.M94.Y);
+            Click(settings.buttonOK);
+            Assert.Equal(250, settings.PrintAreaWidth);
 
-                    settings.CMDPrintMode.SelectedIndex = (int)Utils.PrintMode.POLAR;
-                    Assert.Equal(Utils.PrintMode.POLAR, printer.Main.PrintSettingsInfo.Mode);
-                    Assert.Equal((float)settings.NUDPolarSize.Value, printer.Main.PrintSettingsInfo.BedDiameter);
-                    settings.CMDPrintMode.SelectedIndex = (int)Utils.PrintMode.CARTESIAN;
-                }
+            settings.CMDPrintMode.SelectedIndex = (int)Utils.PrintMode.POLAR;
+            Assert.Equal(Utils.PrintMode.POLAR, printer.Main.PrintSettingsInfo.Mode);
+            Assert.Equal((float)settings.NUDPolarSize.Value, printer.Main.PrintSettingsInfo.BedDiameter);
+            settings.CMDPrintMode.SelectedIndex = (int)Utils.PrintMode.CARTESIAN;
             });
         }
 
@@ -165,29 +198,25 @@ namespace Repetrel.Tests
         [Fact]
         public void FlashIsWrittenReadAndImported()
         {
-            KeepingHydra(() =>
+            WithPrinter((printer, settings) =>
             {
-                using (var printer = new StandInPrinter())
-                {
-                    FormPrinterSettings settings = Main.printerSettings;
-                    settings.NUDXAcceleration.Value = 321;
-                    Click(settings.buttonApply);
-                    var shown = new List<string>();
-                    Answer(Press(DialogResult.Yes), shown);
-                    Click(Field<Button>(settings, "button3"));
-                    Assert.Contains(shown, t => t.Contains("Write Settings"));
-                    Assert.True(printer.Got("M762 P666 S0"));
-                    Assert.True(printer.Got("M762 P666 S1;NUDXAcceleration=321"));
-                    Assert.True(Until(() => printer.Received().Any(l => l.StartsWith("M762 P666 S1;*M208 X321 "))));
+            settings.NUDXAcceleration.Value = 321;
+            Click(settings.buttonApply);
+            var shown = new List<string>();
+            Answer(Press(DialogResult.Yes), shown);
+            Click(Field<Button>(settings, "button3"));
+            Assert.Contains(shown, t => t.Contains("Write Settings"));
+            Assert.True(printer.Got("M762 P666 S0"));
+            Assert.True(printer.Got("M762 P666 S1;NUDXAcceleration=321"));
+            Assert.True(Until(() => printer.Received().Any(l => l.StartsWith("M762 P666 S1;*M208 X321 "))));
 
-                    Click(Field<Button>(settings, "button2"));
-                    Assert.True(printer.Got("\\tM761 P1 S1"));
-                    Assert.True(Until(() => printer.Main.RTBGCodeEditor.Text.Contains("NUDXAcceleration=321")));
+            Click(Field<Button>(settings, "button2"));
+            Assert.True(printer.Got("\\tM761 P1 S1"));
+            Assert.True(Until(() => printer.Main.RTBGCodeEditor.Text.Contains("NUDXAcceleration=321")));
 
-                    printer.Main.RTBGCodeEditor.Text = "NUDXAcceleration = 456\n*M208 X1\nnot a setting\n";
-                    Click(Field<Button>(settings, "buttonUpDateFromTextBox"));
-                    Assert.Equal(456, settings.NUDXAcceleration.Value);
-                }
+            printer.Main.RTBGCodeEditor.Text = "NUDXAcceleration = 456\n*M208 X1\nnot a setting\n";
+            Click(Field<Button>(settings, "buttonUpDateFromTextBox"));
+            Assert.Equal(456, settings.NUDXAcceleration.Value);
             });
         }
 
@@ -195,19 +224,15 @@ namespace Repetrel.Tests
         [Fact]
         public void WorkOffsetsAreSentAndTakeTheProbedDeltas()
         {
-            KeepingHydra(() =>
+            WithPrinter((printer, settings) =>
             {
-                using (var printer = new StandInPrinter())
-                {
-                    FormPrinterSettings settings = Main.printerSettings;
-                    printer.Main.printPanel.XDeltaOffset = 12.5f;
-                    printer.Main.printPanel.YDeltaOffset = -3;
-                    Click(Field<Button>(settings, "button10"));
-                    Click(Field<Button>(settings, "button1"));
-                    Click(settings.button9);
-                    Assert.True(printer.Got("\\tG54 X12.5 Y-3"));
-                    Assert.True(printer.Got("\\tG53"));
-                }
+            printer.Main.printPanel.XDeltaOffset = 12.5f;
+            printer.Main.printPanel.YDeltaOffset = -3;
+            Click(Field<Button>(settings, "button10"));
+            Click(Field<Button>(settings, "button1"));
+            Click(settings.button9);
+            Assert.True(printer.Got("\\tG54 X12.5 Y-3"));
+            Assert.True(printer.Got("\\tG53"));
             });
         }
 
@@ -240,6 +265,124 @@ namespace Repetrel.Tests
                 Assert.True(Until(() => key.Text == "INVALID"));
                 Assert.Contains(printer.Received(), l => l == "M762 P666 S1 R1;*M687 ;ABCDEFGHIJKLMNO__PQRSTUVWXYZ0123");
             }
+        }
+
+        // Save writes the registry values and the M-code lines to a settings file; Load backs
+        // the current ones up first and takes the file's values. The visual file keeps the
+        // colours and view settings.
+        [Fact]
+        public void SettingsAndVisualFilesAreSavedLoadedAndBackedUp()
+        {
+            string root = WebPanelTests.NewFolder();
+            KeepingHydra(() => InWindow(root, (main, settings) =>
+            {
+                settings.NUDXAcceleration.Value = 222;
+                Click(settings.buttonApply);
+                string file = Path.Combine(Constants.PRINT_PATH_SETTINGS, "mine.txt");
+                Answer(File(file));
+                Click(Field<Button>(settings, "button16"));
+                Assert.Contains("NUDXAcceleration = 222", System.IO.File.ReadAllLines(file));
+                Assert.Contains(System.IO.File.ReadAllLines(file), l => l.StartsWith("M208 X222 "));
+
+                System.IO.File.WriteAllText(file, "NUDXAcceleration = 333\n");
+                Answer(Press(DialogResult.Yes));
+                Answer(File(file));
+                Click(Field<Button>(settings, "button17"));
+                Assert.Equal(333, settings.NUDXAcceleration.Value);
+                string backup = Path.Combine(Constants.PRINT_PATH_SETTINGS, "Backup", "OldPrinterSeting_1.txt");
+                Assert.Contains("NUDXAcceleration = 222", System.IO.File.ReadAllLines(backup));
+
+                string visual = Path.Combine(Constants.PRINT_PATH_COLOR_SETTINGS, "blue.txt");
+                settings.CBTFilamentColor03.CurrentColor = Color.Blue;
+                Answer(File(visual));
+                Click(Field<Button>(settings, "btnSaveVisual"));
+                settings.CBTFilamentColor03.CurrentColor = Color.Red;
+                Answer(File(visual));
+                Click(Field<Button>(settings, "btnLoadVisual"));
+                Assert.Equal(Color.Blue.ToArgb(), settings.CBTFilamentColor03.CurrentColor.ToArgb());
+            }));
+        }
+
+        // The settings form lists the languages of the language folder; choosing one and Apply
+        // changes the captions and tool tips and raises languageChanged; the English template is
+        // written.
+        [Fact]
+        public void ChosenLanguageChangesCaptionsAndToolTips()
+        {
+            string root = WebPanelTests.NewFolder();
+            Directory.CreateDirectory(Path.Combine(root, "data", "Language"));
+            System.IO.File.WriteAllLines(Path.Combine(root, "data", "Language", "Deutsch.txt"), new[] { "msgid:\tApply", "msgstr:\tAnwenden", "",
+                "msgid:\tShift+click: erase the settings flash only. Ctrl+click: write line by line.", "msgstr:\tUmschalt+Klick: nur löschen.", "" });
+            KeepingHydra(() => InWindow(root, (main, settings) =>
+            {
+                int changes = 0;
+                main.languageChanged += () => changes++;
+                ComboBox text = Field<ComboBox>(settings, "comboBoxTextLang"), tips = Field<ComboBox>(settings, "comboBoxToolTipLang");
+                Assert.Equal(new[] { "English", "Deutsch" }, text.Items.Cast<string>());
+                text.SelectedItem = tips.SelectedItem = "Deutsch";
+                Click(settings.buttonApply);
+                Assert.Equal("Anwenden", settings.buttonApply.Text);
+                Assert.Equal("Umschalt+Klick: nur löschen.", Field<ToolTip>(settings, "toolTip1").GetToolTip(Field<Button>(settings, "button3")));
+                Assert.True(changes > 0);
+
+                Click(Field<Button>(settings, "btnSaveBaseText"));
+                Assert.Contains("msgid:\tApply", System.IO.File.ReadAllLines(Path.Combine(root, "data", "Language", "English.txt")));
+                text.SelectedItem = tips.SelectedItem = "English";
+                Click(settings.buttonApply);
+                Assert.Equal("Apply", settings.buttonApply.Text);
+            }));
+        }
+
+        // The panel's table is generated, sent with M305, read back with M304 from the stand-in
+        // and saved to and loaded from a CSV file (with accelerationtable.c beside the program).
+        [Fact]
+        public void AccelerationTableIsSentReadBackSavedAndLoaded()
+        {
+            WithPrinter((printer, settings) =>
+            {
+                AccelerationTablePanel panel = printer.Main.printPanel.accelerationTablePanel;
+                Field<ComboBox>(panel, "cmbAutoMode").SelectedIndex = 1;
+                Click(Field<Button>(panel, "button2"));
+                Answer(Press(DialogResult.OK));
+                Click(Field<Button>(panel, "btnApply"));
+                Assert.True(printer.Got("M305 S100 V104 W4000"));
+                Assert.True(printer.Got("M305 I0 X104 Y142 Z181 A220 B259 C298 D337 E376 F415 P454"));
+
+                Field<ComboBox>(panel, "cmbAutoMode").SelectedIndex = 0;
+                Click(Field<Button>(panel, "button2"));
+                Assert.Equal(4000, panel.AccPulseData[1]);
+                Click(Field<Button>(panel, "btnReadSettings"));
+                Assert.True(Until(() => panel.AccPulseData.Count == 100 && panel.AccPulseData[1] == 142));
+
+                string csv = Path.Combine(printer.LogDir, "table.csv");
+                Environment.CurrentDirectory = printer.LogDir;
+                Answer(File(csv));
+                Answer(Press(DialogResult.OK));
+                Click(Field<Button>(panel, "btnSaveFile"));
+                Assert.Equal("ACC,100,104,4000", System.IO.File.ReadLines(csv).First());
+                Assert.StartsWith("#define ACCELERATEIONTABLE_MAX_SIZE 100", System.IO.File.ReadAllText(Path.Combine(printer.LogDir, "accelerationtable.c")));
+                Click(Field<Button>(panel, "button2"));
+                Answer(File(csv));
+                Click(Field<Button>(panel, "btnLoadFile"));
+                Assert.Equal(142, panel.AccPulseData[1]);
+            });
+        }
+
+        // The simulation settings, opened from the 3D view's time line, set Main's visualization
+        // settings and the 3D view's playback timer.
+        [Fact]
+        public void SimulationSettingsReachTheVisualizationSettings()
+        {
+            Main main = NewMain(WebPanelTests.NewFolder());
+            var form = new FormSimulationSettings();
+            Field<NumericUpDown>(form, "NudDefaultLineWidth").Value = 2.5m;
+            Field<ComboBox>(form, "comboBox1").SelectedIndex = 3;
+            Field<TrackBar>(form, "trackBarFeadRate").Value = 7;
+            Assert.Equal(2.5f, main.VisualizationSetting.DefaultLineWidthInSimulation);
+            Assert.Equal(3, (int)main.VisualizationSetting.RenderMode);
+            Assert.Equal(7, main.VisualizationSetting.SpeedForSimulation);
+            form.Dispose();
+            main.Dispose();
         }
     }
 }

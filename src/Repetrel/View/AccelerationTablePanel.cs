@@ -134,7 +134,7 @@ namespace Repetrel.View
             // the same commands.
             string commandString_Write_Flash = "M762 P666 S1;*";
 
-            if (mode == 1)
+            if (mode != 2)
                 commandString_Write_Flash = "";
 
             //"Format M305 Sddd Vddd Wddd, ddd mean Decimal, Details info. refer ZalnotraFW firmware code.

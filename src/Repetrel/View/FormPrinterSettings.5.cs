@@ -336,8 +336,9 @@ namespace Repetrel.View
             }
         }
         /// <summary>
-        /// Only UnauthorizedAccessException is caught. Other exceptions, such as one for a missing
-        /// folder, reach the caller. True means only that the access control list could be read.
+        /// Only UnauthorizedAccessException and a platform without access control lists (Mono)
+        /// are caught. Other exceptions, such as one for a missing folder, reach the caller. True
+        /// means only that the access control list could be read, or that there is none.
         /// </summary>
         bool hasWriteAccessToFolder(string folderPath)
         {
@@ -351,6 +352,10 @@ namespace Repetrel.View
             catch (UnauthorizedAccessException)
             {
                 return false;
+            }
+            catch (PlatformNotSupportedException)
+            {
+                return true;
             }
         }
         public void CreateDefaultColorSettings()
