@@ -381,6 +381,9 @@ namespace Repetrel.Tests
             Assert.Equal(2.5f, main.VisualizationSetting.DefaultLineWidthInSimulation);
             Assert.Equal(3, (int)main.VisualizationSetting.RenderMode);
             Assert.Equal(7, main.VisualizationSetting.SpeedForSimulation);
+            // The G-code thickness of the printer settings' view page too.
+            Main.printerSettings.NUDGcodeThickness.Value = 0.8m;
+            Assert.Equal(0.8f, main.VisualizationSetting.FilamentThinkness);
             form.Dispose();
             main.Dispose();
         }

@@ -186,7 +186,7 @@ namespace Repetrel.View
                 }
                 else if (name == "CBDefaultObjectColor")
                 {
-                    Main.main.VisualizationSetting.DefaultSelectedObjectColor = senderBtn.CurrentColor;
+                    Main.main.VisualizationSetting.DefaultObjectColor = senderBtn.CurrentColor;
                 }
                 else if (name == "CBMouseOverColor")
                 {
@@ -471,7 +471,7 @@ namespace Repetrel.View
             // Dispatch is by control name; a name not listed here changes nothing.
             switch (cbSender.Name)
             {
-                case "NUDGcodeThinkness":
+                case "NUDGcodeThickness":
                     Main.main.VisualizationSetting.FilamentThinkness
                       = (float)(float)cbSender.Value;
                     if (Main.main.ProjectComposerControl != null)
