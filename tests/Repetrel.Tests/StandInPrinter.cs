@@ -18,12 +18,14 @@ namespace Repetrel.Tests
     /// </summary>
     internal sealed class StandInPrinter : IDisposable
     {
-        public readonly string Port, AuxPort, LogDir;
+        public readonly string Port, AuxPort, DispenserPort, LogDir;
         public readonly Main Main;
         private Process process;
 
         /// <param name="heads">Addresses of the printer's heads and beds, which it registers.</param>
-        public StandInPrinter(string heads = "11,91")
+        /// <param name="dispenser">Whether the dispenser is started too, on /dev/ttyUSB&lt;n+2&gt;; the
+        /// dispenser tool's port is left for the test to choose.</param>
+        public StandInPrinter(string heads = "11,91", bool dispenser = false)
         {
             LogDir = WebPanelTests.NewFolder();
             // The window first, with no saved port, so that it opens no device of an earlier run
@@ -40,14 +42,15 @@ namespace Repetrel.Tests
             for (int attempt = 0; process == null || process.HasExited; attempt++)
             {
                 Assert.True(attempt < 20, "no free /dev/ttyUSB links for the stand-in");
-                int n = 50 + 2 * random.Next(24);
+                int n = 50 + 3 * random.Next(16);
                 Port = "/dev/ttyUSB" + n;
                 AuxPort = "/dev/ttyUSB" + (n + 1);
-                if (File.Exists(Port) || File.Exists(AuxPort))
+                DispenserPort = dispenser ? "/dev/ttyUSB" + (n + 2) : "";
+                if (File.Exists(Port) || File.Exists(AuxPort) || File.Exists("/dev/ttyUSB" + (n + 2)))
                     continue;
                 File.Delete(Path.Combine(LogDir, "standin.control"));
                 process = Process.Start(new ProcessStartInfo("python3", string.Join(" ", "\"" + Path.Combine(root, "stubs", "printer", "standin.py") + "\"",
-                    "--printer", Port, "--aux", AuxPort, "--dispenser", "\"\"", "--heads", heads, "--report-interval", "0.2", "--log-dir", "\"" + LogDir + "\""))
+                    "--printer", Port, "--aux", AuxPort, "--dispenser", "\"" + DispenserPort + "\"", "--heads", heads, "--report-interval", "0.2", "--log-dir", "\"" + LogDir + "\""))
                 { UseShellExecute = false, RedirectStandardOutput = true });
                 Until(() => process.HasExited || File.Exists(Path.Combine(LogDir, "standin.control")));
             }
@@ -104,7 +107,7 @@ namespace Repetrel.Tests
 
         /// <summary>
         /// What a device received so far, one entry a line or byte ("\t" written as \t, control
-        /// bytes as &lt;0xNN&gt;), from its log ("printer" or "aux").
+        /// bytes as &lt;0xNN&gt;), from its log ("printer", "aux" or "dispenser").
         /// </summary>
         public string[] Received(string device = "printer")
         {
@@ -138,6 +141,7 @@ namespace Repetrel.Tests
         {
             Main.serialCommTool1.closeSerialPort();
             Main.serialCommToolExternalControl.closeSerialPort();
+            Main.nordsonComTool1.closeSerialPort();
             Main.Dispose();
             Properties.Settings.Default.ComportName = Properties.Settings.Default.AuxComportName = "OFF";
             Properties.Settings.Default.Save();
