@@ -481,6 +481,10 @@ namespace Repetrel
         /// </summary>
         public void Update3D()
         {
+            // A view set up on an empty print area (a clean registry) has its eye in its centre:
+            // it is set up again on the area now set.
+            if (threedview.view.userPosition == threedview.view.viewCenter)
+                threedview.SetOrthoView();
             threedview.UpdateChanges();
             redraw3DRequest();
         }

@@ -99,6 +99,14 @@ namespace Repetrel
         /// </summary>
         public int PickedLine = -1;
 
+        /// <summary>
+        /// A laser raster job's image, read back from its file by OpenRasterGcode; its M624 setup
+        /// line gives the image's corner (mm) and dots a mm. Null for other jobs.
+        /// </summary>
+        public Bitmap RasterPreview;
+        private PointF rasterOrigin;
+        private float rasterDpmm;
+
         private Vector3 position;
         private float e, feed;
         private bool absolute, absoluteE, inch, extrudesByE;
@@ -185,6 +193,8 @@ namespace Repetrel
             tool = 0;
             feature = GcodeMoveKind.Other;
             PickedLine = -1;
+            RasterPreview = null;
+            rasterDpmm = 0;
             RequestUpdateVBOs = true;
             Changed();
             Reset();
@@ -194,6 +204,8 @@ namespace Repetrel
         {
             SetText(File.ReadAllText(fileName));
             fullFileName = fileName;
+            if (rasterDpmm > 0)
+                RasterPreview = Repetrel.utils.Image2RasterGcode.OpenRasterGcode(fileName);
         }
 
         public void SetText(string text)
@@ -254,6 +266,11 @@ namespace Repetrel
             }
             if (code.hasF && (code.hasG || !code.hasM))
                 feed = code.f * unit;
+            if (code.hasM && code.m == 624)
+            {
+                rasterOrigin = new PointF(code.x, code.y);
+                rasterDpmm = code.i;
+            }
             switch (code.hasG ? (int)code.g : -1)
             {
                 case 0:
@@ -576,6 +593,13 @@ namespace Repetrel
         /// </summary>
         public override void Draw2D(Graphics g, Func<Vector3, PointF> toView, Color color, bool raster, ObjectVisualizationSettingInfo setting)
         {
+            if (RasterPreview != null)
+            {
+                // Its top row is the far edge of the area (bed Y counts up).
+                PointF topLeft = toView(new Vector3(rasterOrigin.X, rasterOrigin.Y + RasterPreview.Height / rasterDpmm, 0));
+                PointF bottomRight = toView(new Vector3(rasterOrigin.X + RasterPreview.Width / rasterDpmm, rasterOrigin.Y, 0));
+                g.DrawImage(RasterPreview, RectangleF.FromLTRB(topLeft.X, topLeft.Y, bottomRight.X, bottomRight.Y));
+            }
             if (moves.Count == 0)
                 return;
             int first = 0, last = LayerCount - 1;

@@ -75,7 +75,7 @@ namespace Repetrel
                 setting.LastLayerNumber = last;
                 float layerHeight = job.LayerCount > 1 ? job.LayerZ(1) - job.LayerZ(0) : setting.DefualtLayerHeight;
                 Main.main.threedview.setRangeBarValue(0, last, layerHeight, last, 0, setting.IsSingleLayer);
-                Main.main.threedview.setObjectInfoValue((long)job.EstimatedPrintTime, (long)job.RegularMoveLength, (long)job.RapidMoveLength);
+                Main.main.threedview.setObjectInfoValue((long)Math.Round(job.EstimatedPrintTime), (long)Math.Round(job.RegularMoveLength), (long)Math.Round(job.RapidMoveLength));
             }
             Main.main.redraw3DRequest();
         }

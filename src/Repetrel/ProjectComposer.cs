@@ -410,9 +410,13 @@ namespace Repetrel
             RequestRedraw();
         }
 
+        /// <summary>
+        /// Selects the marked objects; the rectangle is done, so the marks are cleared.
+        /// </summary>
         public void selectMulitTreeNode()
         {
-            treeViewActionObjects.SetSelectedNodes(AllNodes(treeViewActionObjects.Nodes).Where(n => n.ACTIONOBJECT != null && n.ACTIONOBJECT.InSelectionRect));
+            treeViewActionObjects.SetSelectedNodes(AllNodes(treeViewActionObjects.Nodes).Where(n => n.ACTIONOBJECT != null && n.ACTIONOBJECT.InSelectionRect).ToList());
+            SelectObjectFromRect(RectangleF.Empty, false, null);
         }
 
         public void SelectAllActionObjects()

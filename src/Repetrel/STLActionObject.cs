@@ -105,7 +105,15 @@ namespace Repetrel
             using (GraphicsPath path = new GraphicsPath(FillMode.Winding))
             {
                 foreach (STLTriangle t in PlacedTriangles())
-                    path.AddPolygon(new[] { toView(t.p1), toView(t.p2), toView(t.p3) });
+                {
+                    // Seen from above, a closed mesh's bottom faces run the other way round from
+                    // its top faces and would cancel them out; each is added the same way round.
+                    PointF a = toView(t.p1), b = toView(t.p2), c = toView(t.p3);
+                    if ((b.X - a.X) * (c.Y - a.Y) - (b.Y - a.Y) * (c.X - a.X) < 0)
+                        path.AddPolygon(new[] { a, c, b });
+                    else
+                        path.AddPolygon(new[] { a, b, c });
+                }
                 using (Brush brush = new SolidBrush(raster ? color : Color.FromArgb(120, color)))
                     g.FillPath(brush, path);
             }

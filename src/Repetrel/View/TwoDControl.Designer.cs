@@ -46,6 +46,7 @@ namespace Repetrel.View
             this.copyBedImageToClipboardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.savePaperImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveBedImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.paperImageToRasterGcodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMISetPrintBedColor = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMISetBackGroundColor = new System.Windows.Forms.ToolStripMenuItem();
             this.timer = new System.Windows.Forms.Timer(this.components);
@@ -197,6 +198,7 @@ namespace Repetrel.View
             this.copyBedImageToClipboardToolStripMenuItem,
             this.savePaperImageToolStripMenuItem,
             this.saveBedImageToolStripMenuItem,
+            this.paperImageToRasterGcodeToolStripMenuItem,
             this.TSMISetPrintBedColor,
             this.TSMISetBackGroundColor});
             this.TSMIVisualSettings.Image = global::Repetrel.Properties.Resources.gridsetting_32x32;
@@ -236,6 +238,14 @@ namespace Repetrel.View
             this.savePaperImageToolStripMenuItem.Size = new System.Drawing.Size(470, 38);
             this.savePaperImageToolStripMenuItem.Text = "Save Paper Image";
             this.savePaperImageToolStripMenuItem.Click += new System.EventHandler(this.savePaperImageToolStripMenuItem_Click);
+            // 
+            // paperImageToRasterGcodeToolStripMenuItem
+            // 
+            this.paperImageToRasterGcodeToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 20.25F);
+            this.paperImageToRasterGcodeToolStripMenuItem.Name = "paperImageToRasterGcodeToolStripMenuItem";
+            this.paperImageToRasterGcodeToolStripMenuItem.Size = new System.Drawing.Size(470, 38);
+            this.paperImageToRasterGcodeToolStripMenuItem.Text = "Paper Image to Raster G-code";
+            this.paperImageToRasterGcodeToolStripMenuItem.Click += new System.EventHandler(this.paperImageToRasterGcodeToolStripMenuItem_Click);
             // 
             // saveBedImageToolStripMenuItem
             // 
@@ -310,7 +320,7 @@ namespace Repetrel.View
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BackColor = System.Drawing.Color.Black;
             this.Controls.Add(this.panel2DView);
             this.Controls.Add(this.toolStripSide);
             this.Name = "TwoDControl";
@@ -342,6 +352,7 @@ namespace Repetrel.View
         private System.Windows.Forms.ToolStripMenuItem copyPaperImageToClipBoardToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem savePaperImageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveBedImageToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem paperImageToRasterGcodeToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton toolStripButtonGroup;
         private System.Windows.Forms.ToolStripButton toolStripButtonUnGroup;

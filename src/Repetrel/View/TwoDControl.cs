@@ -92,10 +92,12 @@ namespace Repetrel.View
 
         private void TwoDControl_SizeChanged(object sender, EventArgs e)
         {
-            // Runs once, on the first size change while visible. The bed width is fitted to the
-            // panel width minus hGap, and depth uses the same scale to keep the aspect ratio.
-            // Example: a 549 px panel and a 200 mm bed give 449 px, about 2.245 px/mm.
-            if (!Initialized && Visible)
+            // Runs once, on the first size change while shown in a window, with a print area and
+            // room for the bed (a control with no parent counts as visible while the designer
+            // sizes it). The bed width is fitted to the panel width minus hGap, and depth uses
+            // the same scale to keep the aspect ratio. Example: a 549 px panel and a 200 mm bed
+            // give 449 px, about 2.245 px/mm.
+            if (!Initialized && Visible && Parent != null && ps.PrintAreaWidth > 0 && panel2DView.ClientRectangle.Width > hGap)
             {
                 Initialized = true;
                 float scale = (panel2DView.ClientRectangle.Width - hGap) / ps.PrintAreaWidth;
@@ -114,6 +116,8 @@ namespace Repetrel.View
         /// </summary>
         private void TwoDControl_MouseDown(object sender, MouseEventArgs e)
         {
+            // The wheel goes to the focused control, so the view takes the focus when clicked.
+            panel2DView.Focus();
             MousePrevPoint.X = e.X;
             MousePrevPoint.Y = e.Y;
         
@@ -559,6 +563,29 @@ namespace Repetrel.View
                 Bitmap bitmap = GetRasterBitmap(0, 4, Color.Black, true, out ptF);
                 bitmap.Save(fileDlg.FileName, imgf);
             }
+        }
+
+        private void paperImageToRasterGcodeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var fileDlg = new SaveFileDialog();
+            fileDlg.Filter = "G-code (.gcode)|*.gcode";
+            if (fileDlg.ShowDialog() == DialogResult.OK)
+                SavePaperRasterGcode(fileDlg.FileName);
+        }
+
+        /// <summary>
+        /// The paper's objects as laser raster G-code from the paper's corner, at 4 dots a mm
+        /// and full power scaling (the image gives each dot's power): written to the file, then
+        /// opened as the job, which the G-code editor holds ready to run.
+        /// </summary>
+        public void SavePaperRasterGcode(string fileName)
+        {
+            PointF ptF;
+            Bitmap bitmap = GetRasterBitmap(1, 4, Color.Black, true, out ptF);
+            var raster = new Repetrel.utils.Image2RasterGcode(bitmap) { XOffset = ptF.X, YOffset = ptF.Y, Dpmm = 4, PowerLevel = 100 };
+            using (var writer = new StreamWriter(fileName))
+                raster.convert(writer);
+            Main.main.ProjectComposerControl.OpenandSaveRecent(fileName);
         }
 
         private void TSMISetPrintBedColor_Click(object sender, EventArgs e)

@@ -207,6 +207,7 @@ namespace Repetrel.utils
         {
             if (this.bmp == null)
                 return false;
+            bmpHeader.id = "BM".ToCharArray();
             bmpHeader.bitsPerPixel = 8;
             bmpHeader.imageWidth = bmp.Width;
             bmpHeader.imageHeight = bmp.Height;
@@ -559,15 +560,25 @@ namespace Repetrel.utils
 
         /// <summary>
         /// The order is fixed: the header must exist before the derived values, and both before
-        /// anything is written.
+        /// anything is written. Numbers are written with a decimal point, whatever the user's
+        /// culture, as the controller reads them.
         /// </summary>
         public void convert(StreamWriter filestream)
         {
-            setBitMapHeader();
-            calculateControlInfo();
-            printGcodeHeader(filestream, bmpHeader, controlInfo);
-            printGcodeBitmap(filestream);
-            printGcodeTrailer(filestream);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            try
+            {
+                setBitMapHeader();
+                calculateControlInfo();
+                printGcodeHeader(filestream, bmpHeader, controlInfo);
+                printGcodeBitmap(filestream);
+                printGcodeTrailer(filestream);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         /// <summary>
@@ -727,9 +738,8 @@ namespace Repetrel.utils
                     else
                         value1 = sz.Substring(tok, fpos - tok);
 
-                    // Parsed with the current culture, so a comma decimal culture reads "4.000"
-                    // differently from how it was written.
-                    value = float.Parse(value1);
+                    // Read with a decimal point, as convert writes it.
+                    value = float.Parse(value1, System.Globalization.CultureInfo.InvariantCulture);
                     break;
                 }
                 tok++;

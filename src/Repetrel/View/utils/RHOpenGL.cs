@@ -19,6 +19,7 @@ namespace Repetrel.View.utils
         private GraphicsContext context;
         private IWindowInfo windowInfo;
         private bool vsync;
+        private bool resized;
 
         // The host sets up its own camera; these keep what the designer gives.
         public double ArcballSensitivity { get; set; }
@@ -61,9 +62,18 @@ namespace Repetrel.View.utils
             context.MakeCurrent(windowInfo);
         }
 
+        /// <summary>
+        /// Mesa's software GL takes a new window size at the buffer swap, so the frame drawn
+        /// first after a resize has the old size: it is drawn once more.
+        /// </summary>
         public void SwapBuffers()
         {
             context.SwapBuffers();
+            if (resized)
+            {
+                resized = false;
+                Invalidate();
+            }
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -102,6 +112,7 @@ namespace Repetrel.View.utils
             if (context == null)
                 return;
             context.Update(windowInfo);
+            resized = true;
             base.OnResize(e);
         }
 
