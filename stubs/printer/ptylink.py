@@ -34,7 +34,8 @@ class Log:
 
     def write(self, direction, text):
         if self.file:
-            stamp = time.strftime("%H:%M:%S") + ".%03d" % (int(time.time() * 1000) % 1000)
+            now = time.time()
+            stamp = time.strftime("%H:%M:%S", time.localtime(now)) + ".%03d" % (int(now * 1000) % 1000)
             self.file.write("%s %s %s\n" % (stamp, direction, text))
 
 
@@ -52,6 +53,10 @@ class PtyLink:
         if os.path.lexists(link_path):
             if not os.path.islink(link_path):
                 raise SystemExit("%s exists and is no link; choose another port path" % link_path)
+            if os.path.exists(link_path):
+                raise SystemExit("%s links to %s, which is there; another stand-in may use it"
+                                 % (link_path, os.readlink(link_path)))
+            # A link left by a stand-in that did not end well.
             os.unlink(link_path)
         try:
             os.symlink(self.device_name, link_path)
