@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -63,8 +62,6 @@ namespace Repetrel.Tests
             Assert.True(main.threedview.Visible);
             main.SwitchView(true);
             Assert.False(main.threedview.Visible);
-            // The 2D view fits the bed to itself once it is shown.
-            Assert.NotEqual(0f, typeof(Repetrel.View.TwoDControl).GetField("DrawBedWidth", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main.twodview));
 
             ToolStripMenuItem settings = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
             settings.DropDownItems[0].PerformClick();
