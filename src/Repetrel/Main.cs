@@ -132,6 +132,7 @@ namespace Repetrel
             SetZHomeButtonVisible();
             PartGallery.SelectPart = printPanel.SetSurferBuddyPartNumber;
             PartGallery.OpenFile = printPanel.ShowBigPicture;
+            any3dPrinterInterface.ButtonPressed += printPanel.ExecuteWebButton;
 
             serialCommTool1 = new SerialCommTool { Dock = DockStyle.Fill, InstallPath = Constants.InstallationPath };
             serialCommTool1.PausedOnEndOfMove = printPanel.PausedOnEndOfMove;

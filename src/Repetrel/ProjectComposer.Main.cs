@@ -34,12 +34,12 @@ namespace Repetrel
         {
             if (csv.IsPcbTable)
             {
-                Main.main.printPanel.DGVPickNPlacePCB.DataSource = csv.Table;
+                PrintPanel.BindGrid(Main.main.printPanel.DGVPickNPlacePCB, csv.Table);
                 Main.main.pcbCentersCSVFileName = csv.fullFileName;
             }
             else
             {
-                Main.main.printPanel.DGVPickNPlaceFeeder.DataSource = csv.Table;
+                PrintPanel.BindGrid(Main.main.printPanel.DGVPickNPlaceFeeder, csv.Table);
                 Main.main.PartsSourceCSVFileName = csv.fullFileName;
             }
         }
@@ -128,7 +128,7 @@ namespace Repetrel
                 feeders.TableName = "Feeders";
                 while (feeders.Columns.Count < 17)
                     feeders.Columns.Add("Column" + feeders.Columns.Count, typeof(string));
-                Main.main.printPanel.DGVPickNPlaceFeeder.DataSource = feeders;
+                PrintPanel.BindGrid(Main.main.printPanel.DGVPickNPlaceFeeder, feeders);
             }
             HashSet<string> known = new HashSet<string>(feeders.Rows.Cast<DataRow>().Select(r => r[7].ToString()));
             foreach (IGrouping<string, DataRow> part in parts.Rows.Cast<DataRow>().GroupBy(r => r[7].ToString()))

@@ -2,7 +2,9 @@
 // status, its four remote buttons and a picture of the job on a remote web page. That server
 // cannot be had here, so what would be sent to it is written to a folder instead: status.json
 // (positions and temperatures), buttons.json (each button's label and colour) and image.png (the
-// latest view, sent once after each request).
+// latest view, sent once after each request). Presses of the remote page's buttons come back as
+// lines ("btn1".."btn4") appended to presses.txt in the same folder.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -24,10 +26,35 @@ namespace WebRemote
         /// </summary>
         public bool transferImageToServer;
 
+        /// <summary>
+        /// Raised on the window's thread with the button of each press the remote page posted.
+        /// </summary>
+        public event Action<string> ButtonPressed;
+
+        private readonly System.Windows.Forms.Timer pressTimer = new System.Windows.Forms.Timer { Interval = 250 };
+
         public Any3dPrinterInterface(string folder)
         {
             this.folder = folder;
             Directory.CreateDirectory(folder);
+            pressTimer.Tick += ReadPresses;
+            pressTimer.Start();
+        }
+
+        /// <summary>
+        /// The presses posted since the last look; the file is taken away first, so a press posted
+        /// meanwhile starts a new one.
+        /// </summary>
+        private void ReadPresses(object sender, EventArgs e)
+        {
+            string file = Path.Combine(folder, "presses.txt");
+            string taken = file + ".read";
+            if (!File.Exists(file))
+                return;
+            File.Delete(taken);
+            File.Move(file, taken);
+            foreach (string press in File.ReadAllLines(taken).Select(line => line.Trim()).Where(line => line.Length > 0))
+                ButtonPressed?.Invoke(press);
         }
 
         public void sendStatusToServer()

@@ -20,7 +20,8 @@ Everything the controller reports is worked out from what it received: >MC echoe
 the program acts on, >PO positions from G0/G1/G28/G92 (G90/G91, G20/G21), >RT temperatures moving
 toward the set points of M104/M109/M140/M190, the settings flash (M762 writes, M761 lists it as
 RI:Soap lines), the acceleration table (M305 sets, M304 lists it as >RA lines), the firmware seed
-(M688, answered >MC:M686) and key (M687, never accepted). Through the stand-in's control file it
+(M688, answered >MC:M686) and key (M687, never accepted). The devices on the head bus, the
+controller's firmware store, the Z sensors and the pick-and-place head are in devices.py. Through the stand-in's control file it
 sends a device error line >ER:<text>, restarts (>Hy with BOOTUP) or sends the remote job kill 0x09.
 """
 import collections
@@ -28,6 +29,7 @@ import hashlib
 import os
 import re
 
+from devices import DeviceTools
 from ptylink import shown
 
 ACK = "\x06"
@@ -140,7 +142,7 @@ class AccelerationTable:
         return rows + ["END"]
 
 
-class Printer:
+class Printer(DeviceTools):
     def __init__(self, link, heads, ambient=25.0, heat_rate=10.0, report_interval=1.0, uid=None,
                  flash_path=None, version="1.0"):
         self.link = link
@@ -156,6 +158,7 @@ class Printer:
         self.last_tick = None
         self.next_report = 0.0
         self.init_at = None
+        self.setup_devices()
         self.power_up("POR")
 
     # state
@@ -259,13 +262,15 @@ class Printer:
         if self.init_at is not None and now >= self.init_at:
             self.init_at = None
             self.send("\x04")
+        self.devices_tick(now)
         if self.registered and now >= self.next_report:
             self.next_report = now + self.report_interval
             self.report()
 
     def report(self):
-        if self.heaters:
-            self.send(">RT:" + ":".join(self.heaters[a].record(self.ambient) for a in sorted(self.heaters)) + "\n")
+        records = [self.heaters[a].record(self.ambient) for a in sorted(self.heaters) if self.reporting(a)]
+        if records:
+            self.send(">RT:" + ":".join(records) + "\n")
         position = (tuple(self.position[a] for a in AXES), self.feed)
         if position != self.reported_position:
             self.reported_position = position
@@ -296,6 +301,9 @@ class Printer:
                 return
             line = match.group(1)
         text = line.strip()
+        if text.startswith(":"):
+            self.hex_record(text)
+            return
         cmd = Command(text)
         if cmd.letter == "T":
             self.tool = cmd.code

@@ -801,6 +801,7 @@ namespace Repetrel.View
       this.button14.Text = " Send\r\nOffsets";
       this.button14.UseCompatibleTextRendering = true;
       this.button14.UseVisualStyleBackColor = false;
+      this.button14.Click += new System.EventHandler(this.button14_Click);
 
       // 
       // label52

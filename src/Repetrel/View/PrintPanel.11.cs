@@ -354,6 +354,7 @@ namespace Repetrel.View
             this.TSBSelectedYoke.Size = new System.Drawing.Size(148, 57);
             this.TSBSelectedYoke.Text = "Select Device";
             this.TSBSelectedYoke.TextImageRelation = TextImageRelation.ImageAboveText;
+            this.TSBSelectedYoke.DropDownOpening += new System.EventHandler(this.TSBSelectedYoke_DropDownOpening);
             // 
             // yoke1ToolStripMenuItem
             // 

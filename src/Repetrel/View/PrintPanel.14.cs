@@ -133,6 +133,21 @@ namespace Repetrel.View
             minus.Invalidate();
         }
 
+        /// <summary>
+        /// A press of one of the web remote's buttons runs its command: btn1 pause or continue,
+        /// btn2 heads off, btn3 bed off, btn4 kill the job.
+        /// </summary>
+        public void ExecuteWebButton(string button)
+        {
+            switch (button)
+            {
+                case "btn1": executeWebCommand1(); break;
+                case "btn2": executeWebCommand2(); break;
+                case "btn3": executeWebCommand3(); break;
+                case "btn4": executeWebCommand4(); break;
+            }
+        }
+
         #endregion
 
         #region Printer errors
@@ -188,6 +203,19 @@ namespace Repetrel.View
         NumericUpDown[] PnPNudsToSaveToSettings
         {
             get { return TP_PnP_Offsets.Controls.OfType<NumericUpDown>().ToArray(); }
+        }
+
+        /// <summary>
+        /// Shows a table in one of the pick-and-place grids, its columns as wide as their cells.
+        /// Mono's grid, when it sizes its columns to their cells by itself, does so while binding
+        /// is still adding the columns (when the table is set and again when the grid's window is
+        /// made) and fails there; so it is sized once the table is bound.
+        /// </summary>
+        public static void BindGrid(DataGridView grid, System.Data.DataTable table)
+        {
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            grid.DataSource = table;
+            grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         /// <summary>
@@ -419,6 +447,25 @@ namespace Repetrel.View
             foreach (string line in lines)
                 WarmInjectCommand("M762 P666 S1;" + line);
             textBoxLastReadSource.Text = "Motion Settings written to Motion Controller";
+        }
+
+        /// <summary>
+        /// The Select Device list offers the devices that have registered (their panels are
+        /// installed): device n of yoke 1 or 2 at address yoke*10+n, and the hot bed.
+        /// </summary>
+        private void TSBSelectedYoke_DropDownOpening(object sender, EventArgs e)
+        {
+            ToolStripMenuItem[] yokes = { yoke1ToolStripMenuItem, yoke2ToolStripMenuItem };
+            for (int yoke = 1; yoke <= yokes.Length; yoke++)
+            {
+                ToolStripItemCollection devices = yokes[yoke - 1].DropDownItems;
+                for (int device = 1; device <= devices.Count; device++)
+                {
+                    devices[device - 1].Enabled = Extruders.Any(head => head.INSTALLED && head.ADDRESS == yoke * 10 + device);
+                    yokes[yoke - 1].Enabled |= devices[device - 1].Enabled;
+                }
+            }
+            hotBed1ToolStripMenuItem.Enabled |= HotBed1.INSTALLED;
         }
 
         private void yoke1ToolStripMenuItem_Click(object sender, EventArgs e)

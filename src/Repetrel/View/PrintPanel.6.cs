@@ -161,7 +161,13 @@ namespace Repetrel.View
 
         private void button14_Click(object sender, EventArgs e)
         {
-
+            // Each row of the G54-G59 page goes to the controller as that work offset.
+            NumericUpDown[,] offsets = {
+                { NUDG54Xoffset, NUDG54Yoffset, NUDG54Zoffset }, { NUDG55Xoffset, NUDG55Yoffset, NUDG55Zoffset },
+                { NUDG56Xoffset, NUDG56Yoffset, NUDG56Zoffset }, { NUDG57Xoffset, NUDG57Yoffset, NUDG57Zoffset },
+                { NUDG58Xoffset, NUDG58Yoffset, NUDG58Zoffset }, { NUDG59Xoffset, NUDG59Yoffset, NUDG59Zoffset } };
+            for (int row = 0; row < 6; row++)
+                injectManualCommand("G" + (54 + row) + " X" + offsets[row, 0].Value.ToString(format) + " Y" + offsets[row, 1].Value.ToString(format) + " Z" + offsets[row, 2].Value.ToString(format));
         }
 
         /// <summary>

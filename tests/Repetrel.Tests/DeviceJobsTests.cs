@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Repetrel.View;
+using Xunit;
+using static Repetrel.Tests.StandInPrinter;
+
+namespace Repetrel.Tests
+{
+    /// <summary>
+    /// The print panel's device and production jobs, each run in a real main window against the
+    /// stand-in printer (StandInPrinter) and checked in the window and in what the stand-in
+    /// received: device programming, head configuration, pick-and-place, pictures, logs and
+    /// graphs, offsets, pendant and web remote.
+    /// </summary>
+    [Collection("Main window")]
+    public class DeviceJobsTests
+    {
+        /// <summary>
+        /// Answers the modal dialogs the program opens while it is in use: a file dialog takes the
+        /// next file name given, a message box is noted and answered with its first button.
+        /// </summary>
+        private sealed class Dialogs : IDisposable
+        {
+            private readonly Queue<string> files;
+            private readonly Timer timer = new Timer { Interval = 50 };
+            public readonly List<string> Messages = new List<string>();
+
+            public Dialogs(params string[] files)
+            {
+                this.files = new Queue<string>(files);
+                timer.Tick += Answer;
+                timer.Start();
+            }
+
+            // A dialog is answered once it has been open a while, as a user takes a moment.
+            private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+
+            private void Answer(object sender, EventArgs e)
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    if (!seen.ContainsKey(form))
+                        seen[form] = DateTime.Now;
+                    if (DateTime.Now - seen[form] < TimeSpan.FromMilliseconds(300))
+                        continue;
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Button[] buttons = form.Controls.OfType<Button>().ToArray();
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(form));
+                        buttons.First().PerformClick();
+                    }
+                    else if (files.Count > 0)
+                    {
+                        form.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = files.Dequeue();
+                        buttons.First(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+                    }
+                    else
+                        buttons.First(button => button.Text == "Cancel").PerformClick();
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        private static void Menu(PrintPanel panel, string item)
+        {
+            Field<ToolStripMenuItem>(panel, item).PerformClick();
+        }
+
+        /// <summary>
+        /// What the stand-in printer sent so far, one entry a write.
+        /// </summary>
+        private static string[] Sent(StandInPrinter printer)
+        {
+            return File.ReadAllLines(Path.Combine(printer.LogDir, "printer.log")).Where(line => line.Length > 14 && line.Substring(13, 2) == "> ").Select(line => line.Substring(15)).ToArray();
+        }
+
+        private static void SelectDevice(PrintPanel panel, int yoke, int device)
+        {
+            Assert.True(Until(() => panel.Extruders.Any(head => head.INSTALLED && head.ADDRESS == yoke * 10 + device)));
+            panel.TSBSelectedYoke.ShowDropDown();
+            Field<ToolStripMenuItem>(panel, "yoke" + yoke + "ToolStripMenuItem").DropDownItems[device - 1].PerformClick();
+            panel.TSBSelectedYoke.HideDropDown();
+        }
+
+        /// <summary>
+        /// A part-centre table (its Ref_Des column makes it the PCB table) and a feeder table, in
+        /// the column layout the pick-and-place code reads, opened into the project.
+        /// </summary>
+        private static void LoadBoard(StandInPrinter printer, out string pcb, out string feeders)
+        {
+            pcb = Path.Combine(printer.LogDir, "board.csv");
+            File.WriteAllLines(pcb, new[] {
+                "Ref_Des,Enable,X,Y,Layer,Rotation,Package,Part,Value,Descripion",
+                "R1,True,10,20,Top,0,0603,RES-10K,10k,resistor",
+                "C1,True,30,40,Top,90,0805,CAP-1U,1u,capacitor",
+                "R2,False,40,50,Top,0,0603,RES-10K,10k,resistor",
+                "R3,True,50,60,Top,0,0603,RES-10K,10k,resistor" });
+            feeders = Path.Combine(printer.LogDir, "feeders.csv");
+            File.WriteAllLines(feeders, new[] {
+                "Use,Enable,X,Y,Pitch,Rotation,Package,Part,Value,Description,Lane,Tape,Stock,Source,Width,Height,Commands",
+                "True,True,100,20,X4.0,0,0603,RES-10K,10k,resistor,1,8mm,10,Static:10,,,M7",
+                "True,True,100,40,Y2.0,0,0805,CAP-1U,1u,capacitor,2,8mm,5,Static:5,,,M7" });
+            printer.Main.ProjectComposerControl.OpenandSaveRecent(pcb);
+            printer.Main.ProjectComposerControl.OpenandSaveRecent(feeders);
+            Field<ZalnotraPrinterControls.ScrollableButtonBar>(printer.Main.printPanel, "printpanelTabButtonBar").SelectedIndex = 7;
+        }
+
+        private static string RawData(PrintPanel panel)
+        {
+            return panel.RTBRawData.Text;
+        }
+
+        /// <summary>
+        /// An Intel HEX file of the data given, 16 bytes a record, with its end record.
+        /// </summary>
+        private static string HexFile(string folder, string name, byte[] data)
+        {
+            var lines = new List<string>();
+            for (int at = 0; at < data.Length; at += 16)
+            {
+                byte[] record = new[] { (byte)Math.Min(16, data.Length - at), (byte)(at >> 8), (byte)at, (byte)0 }.Concat(data.Skip(at).Take(16)).ToArray();
+                lines.Add(":" + string.Concat(record.Select(b => b.ToString("X2"))) + ((byte)(-record.Sum(b => b))).ToString("X2"));
+            }
+            lines.Add(":00000001FF");
+            string file = Path.Combine(folder, name);
+            File.WriteAllLines(file, lines);
+            return file;
+        }
+
+        // ---- Device programming ----
+
+        // The Select Device list offers the registered devices; the one chosen is asked for its
+        // properties, its properties string, a history page and a table, each shown as the
+        // stand-in worked it out from what the device holds.
+        [Fact]
+        public void DeviceChosenAndItsPagesAndTablesRead()
+        {
+            using (var printer = new StandInPrinter("11,12,91"))
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                Assert.True(Until(() => panel.Extruders[1].INSTALLED));
+                panel.TSBSelectedYoke.ShowDropDown();
+                ToolStripMenuItem yoke1 = Field<ToolStripMenuItem>(panel, "yoke1ToolStripMenuItem");
+                Assert.Equal(new[] { true, true, false, false, false, false }, yoke1.DropDownItems.Cast<ToolStripItem>().Select(item => item.Enabled));
+                Assert.False(Field<ToolStripMenuItem>(panel, "yoke2ToolStripMenuItem").Enabled);
+                Assert.True(Field<ToolStripMenuItem>(panel, "hotBed1ToolStripMenuItem").Enabled);
+                yoke1.DropDownItems[1].PerformClick();
+                panel.TSBSelectedYoke.HideDropDown();
+                Assert.Equal("Yoke 1-Dev 2", panel.TSBSelectedYoke.Text);
+
+                Menu(panel, "readDevicePropertiesToolStripMenuItem");
+                Assert.True(printer.Got("\\tM743 T11 S0") && printer.Got("\\tM743 T12 S0"));
+                Assert.True(Until(() => RawData(panel).Contains("SIZE=21")), RawData(panel));
+
+                Menu(panel, "asciiToolStripMenuItem");
+                Assert.True(printer.Got("\\tM741 T12 P1 S7"));
+                Assert.True(Until(() => panel.Extruders[1].SoapString.TrimEnd() == "TYPE=EXTRUDERA~TEMP=200~FAN=50~JOG=300~STEP=4"));
+                Assert.Equal(300, panel.Extruders[1].NUDMaxJogRate.Value);
+                Assert.True(printer.Got("M732 T12 S300"));
+
+                Menu(panel, "historyPage0AsciiToolStripMenuItem");
+                Assert.True(Until(() => RawData(panel).Contains("READS=3")), RawData(panel));
+                Menu(panel, "rTD1TableToolStripMenuItem");
+                Assert.True(Until(() => RawData(panel).Contains("25 109.73\n")), RawData(panel));
+                Assert.Equal("RTD1 table from Yoke1 Device2>RI:12:P0", Field<TextBox>(panel, "textBoxLastReadSource").Text);
+            }
+        }
+
+        // A table read into the raw view, changed there and written back goes out once the device
+        // has answered the password request; reading it again shows the change.
+        [Fact]
+        public void TableWrittenBackOnceThePasswordIsAnswered()
+        {
+            using (var printer = new StandInPrinter())
+            using (var dialogs = new Dialogs())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                SelectDevice(panel, 1, 1);
+                Menu(panel, "WriteRTD2Table");
+                Assert.True(Until(() => dialogs.Messages.Contains("Nothing to write: load or read the table first")));
+
+                Menu(panel, "rTD2TableToolStripMenuItem");
+                Assert.True(Until(() => RawData(panel).Contains("25 548.67")), RawData(panel));
+                panel.RTBRawData.Text = RawData(panel).Replace("25 548.67", "25 550.00");
+                Menu(panel, "WriteRTD2Table");
+                Assert.True(Until(() => Field<TextBox>(panel, "textBoxLastReadSource").Text.StartsWith("Password is ")));
+                Assert.True(printer.Got("M742 T11 P0 S2 0 500.00:25 550.00:50 596.99:75 644.94:100 692.53:125 739.76:150 786.63:175 833.13:200 879.28:225 925.07:250 970.49:275 1015.55:300 1060.26"));
+
+                panel.RTBRawData.Clear();
+                Menu(panel, "rTD2TableToolStripMenuItem");
+                Assert.True(Until(() => RawData(panel).Contains("25 550.00\n")), RawData(panel));
+            }
+        }
+
+        // Update Device Firmware asks the chosen head for its password, loads the hex file chosen
+        // and sends it as a job after a reset into the boot loader; the head starts the new
+        // firmware, whose size and revision its properties then show.
+        [Fact]
+        public void HeadFlashedThroughItsBootLoaderAfterItsPassword()
+        {
+            using (var printer = new StandInPrinter("11,12,91"))
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                SelectDevice(panel, 1, 2);
+                string firmware = HexFile(printer.LogDir, "hothead-2.hex", Enumerable.Range(0, 40).Select(i => (byte)(i * 7)).ToArray());
+                using (new Dialogs(firmware))
+                    Menu(panel, "updateDeviceFirmwareToolStripMenuItem");
+                Assert.True(Until(() => Sent(printer).Contains(">BL:12<0x0A>")));
+                Assert.True(Until(() => panel.Extruders[1].groupMkFamily.Text == "No Firmware"));
+                Assert.True(Until(() => Sent(printer).Count(line => line == ">RG:12<0x0A>") == 2 && !panel.BGWPrintBigJob.IsBusy));
+                string[] received = printer.Received();
+                Assert.True(Array.IndexOf(received, "\\tM743 T12 S11") < Array.IndexOf(received, "M705 T12"));
+                Assert.Equal(File.ReadAllLines(firmware), received.SkipWhile(line => line != "M705 T12").Skip(1).Take(4));
+
+                Menu(panel, "readDevicePropertiesToolStripMenuItem");
+                Assert.True(Until(() => RawData(panel).Contains("SIZE=40")), RawData(panel));
+            }
+        }
+
+        // Update Printer Main Firmware asks the motion controller for its password and sends the
+        // chosen hex file; the controller restarts with it and announces the revision worked out
+        // from the image, which the window and the printer settings show.
+        [Fact]
+        public void MotionControllerFlashedAndRestartsWithTheNewRevision()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                string firmware = HexFile(printer.LogDir, "Hydra407-2.hex", Enumerable.Range(0, 64).Select(i => (byte)(255 - i)).ToArray());
+                using (new Dialogs(firmware))
+                    Field<ToolStripMenuItem>(panel, "updatePrinterMainFirmwareToolStripMenuItem").PerformClick();
+                Assert.True(printer.Got("\\tM743 S11"));
+                Assert.True(Until(() => Main.printerSettings.textBoxSoftwareVersion.Text != "1.0"));
+                Assert.True(Until(() => printer.Main.Text.Contains("CONNECTED To " + Main.printerSettings.textBoxSoftwareVersion.Text)), printer.Main.Text);
+                Assert.Contains("Flashing Motion Controller: 5 lines", Field<TextBox>(panel, "textBoxLastReadSource").Text);
+            }
+        }
+
+        // Reset restarts the chosen device through its boot loader; Run Quiet stops its automatic
+        // reports; Get Password shows its password.
+        [Fact]
+        public void DeviceResetRunQuietAndPassword()
+        {
+            using (var printer = new StandInPrinter("11,12,91"))
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                SelectDevice(panel, 1, 2);
+                Menu(panel, "resetSelectedDeviceToolStripMenuItem");
+                Assert.True(printer.Got("\\tM705 T12"));
+                Assert.True(Until(() => Sent(printer).Count(line => line == ">RG:12<0x0A>") == 2));
+
+                Menu(panel, "runQuietNoAutomaticeReportingToolStripMenuItem");
+                Assert.True(printer.Got("\\tM701 T12S0 P0") && printer.Got("\\tM719 T12S0 P0"));
+                Assert.True(Until(() => Sent(printer).Last(line => line.StartsWith(">RT:")).StartsWith(">RT:T11 25.0 0.0 0:T91 ")));
+
+                Menu(panel, "getPasswordToolStripMenuItem");
+                Assert.True(printer.Got("\\tM743 T12S2") && printer.Got("\\tM743 T12S11"));
+                Assert.True(Until(() => Field<TextBox>(panel, "textBoxLastReadSource").Text.StartsWith("Password is ")));
+                Assert.True(Until(() => panel.Extruders[1].labelUUID.Text.Trim().Length == 12));
+            }
+        }
+    
+        // ---- Head configuration ----
+
+        // Every head's properties string is kept in one string and restored from it; the start-up
+        // lines of the registered heads go into a G-code file.
+        [Fact]
+        public void HeadConfigurationSavedRestoredAndWrittenIntoGcode()
+        {
+            using (var printer = new StandInPrinter("11,12,91"))
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                Assert.True(Until(() => panel.Extruders[1].INSTALLED && panel.HotBed1.INSTALLED));
+                panel.Extruders[1].NUDMaxJogRate.Value = 450;
+                panel.Extruders[1].NudXOffset.Value = 12.5m;
+                string saved = panel.GetCurrentMachineSoapStringConfig();
+                Assert.Equal(panel.Extruders.Length, saved.Split('|').Length - 1);
+                panel.Extruders[1].NUDMaxJogRate.Value = 100;
+                panel.Extruders[1].NudXOffset.Value = 0;
+                panel.SetCurrentMachineSoapStringConfig(saved);
+                Assert.Equal(450, panel.Extruders[1].NUDMaxJogRate.Value);
+                Assert.Equal(12.5m, panel.Extruders[1].NudXOffset.Value);
+
+                string file = Path.Combine(printer.LogDir, "start.gcode");
+                using (var writer = new StreamWriter(file))
+                    panel.WriteInitialPrintHeadParameters(writer);
+                Assert.Equal(new[] { "M729 T11 S1", "M732 T11 S" + panel.Extruders[0].NUDMaxJogRate.Value, "M729 T12 S1", "M732 T12 S450",
+                    "M6 T11 X0 Y0 Z0", "M6 T12 X12.5 Y0 Z0" }, File.ReadAllLines(file));
+            }
+        }
+
+        // ---- Pick and place ----
+
+        // Reset and Start Pcb homes the head and places the first enabled part; PICK places the
+        // next ones: each is picked from the next pocket of its feeder (moves and head cycles sent
+        // to the stand-in), turned and placed at its centre plus the offsets, until the board ends.
+        [Fact]
+        public void BoardPlacedPartByPartFromTheFeederTable()
+        {
+            using (var printer = new StandInPrinter())
+            using (var dialogs = new Dialogs())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                string pcb, feeders;
+                LoadBoard(printer, out pcb, out feeders);
+                Field<NumericUpDown>(panel, "NUDRightHeadOffsetX").Value = 1.5m;
+                Field<NumericUpDown>(panel, "NUDRightHeadOffsetY").Value = -0.5m;
+                Field<NumericUpDown>(panel, "NUDMicroscopeOffsetX").Value = 2;
+                Field<NumericUpDown>(panel, "NUDMicroscopeOffsetY").Value = 3;
+                Field<CheckBox>(panel, "CBSkipDisAbledPart").Checked = true;
+
+                Field<Button>(panel, "button7").PerformClick();
+                Assert.True(printer.Got("M632 H2 S1 P1 T13"));
+                Assert.True(printer.Got("M632 H2 S3 P1 T13"));
+                for (int part = 0; part < 2; part++)
+                    Field<Button>(panel, "button12").PerformClick();
+                Assert.True(Until(() => dialogs.Messages.Contains("Last Enabled Part on Pcb, job finished")));
+                Assert.True(Until(() => File.ReadAllText(Path.Combine(printer.LogDir, "printer.log")).Contains("part 3 placed")));
+                string[] notes = File.ReadAllLines(Path.Combine(printer.LogDir, "printer.log")).Where(line => line.Contains(" # part")).Select(line => line.Substring(15)).ToArray();
+                Assert.Equal(new[] {
+                    "part picked at X101.50 Y19.50", "part 1 placed at X13.50 Y22.50 turned 0.00",
+                    "part picked at X101.50 Y39.50", "part 2 placed at X33.50 Y42.50 turned 90.00",
+                    "part picked at X105.50 Y19.50", "part 3 placed at X53.50 Y62.50 turned 0.00" }, notes);
+                Assert.Equal(new[] { "8", "4" }, panel.DGVPickNPlaceFeeder.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells[12].Value.ToString()));
+                Assert.True(printer.Got("M7 S100"));
+            }
+        }
+    }
+}
