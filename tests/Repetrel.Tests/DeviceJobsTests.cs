@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Drawing;
+using Newtonsoft.Json.Linq;
+using Repetrel.View.utils;
 using Repetrel.View;
 using Xunit;
 using static Repetrel.Tests.StandInPrinter;
@@ -95,7 +99,7 @@ namespace Repetrel.Tests
         /// A part-centre table (its Ref_Des column makes it the PCB table) and a feeder table, in
         /// the column layout the pick-and-place code reads, opened into the project.
         /// </summary>
-        private static void LoadBoard(StandInPrinter printer, out string pcb, out string feeders)
+        private static PrintPanel LoadBoard(StandInPrinter printer, int page, out string pcb, out string feeders)
         {
             pcb = Path.Combine(printer.LogDir, "board.csv");
             File.WriteAllLines(pcb, new[] {
@@ -112,6 +116,8 @@ namespace Repetrel.Tests
             printer.Main.ProjectComposerControl.OpenandSaveRecent(pcb);
             printer.Main.ProjectComposerControl.OpenandSaveRecent(feeders);
             Field<ZalnotraPrinterControls.ScrollableButtonBar>(printer.Main.printPanel, "printpanelTabButtonBar").SelectedIndex = 7;
+            printer.Main.printPanel.GeTabControlPickandPlace.SelectedIndex = page;
+            return printer.Main.printPanel;
         }
 
         private static string RawData(PrintPanel panel)
@@ -311,7 +317,7 @@ namespace Repetrel.Tests
             {
                 PrintPanel panel = printer.Main.printPanel;
                 string pcb, feeders;
-                LoadBoard(printer, out pcb, out feeders);
+                LoadBoard(printer, 0, out pcb, out feeders);
                 Field<NumericUpDown>(panel, "NUDRightHeadOffsetX").Value = 1.5m;
                 Field<NumericUpDown>(panel, "NUDRightHeadOffsetY").Value = -0.5m;
                 Field<NumericUpDown>(panel, "NUDMicroscopeOffsetX").Value = 2;
@@ -334,5 +340,285 @@ namespace Repetrel.Tests
                 Assert.True(printer.Got("M7 S100"));
             }
         }
-    }
+    
+        // The grab buttons take where the head is: the heads' offsets the jogged distance, the
+        // cameras' the position the printer reports; Go moves to their sum and to the heights.
+        [Fact]
+        public void PickAndPlaceOffsetsGrabbedAndGoneTo()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                Main.printerSettings.LeftHandXaxis = Main.printerSettings.FrontHandYaxis = Main.printerSettings.ZaxisUP = false;
+                float x = PrinterLinkTests.Jog(Field<ArrowButton>(panel, "arrowButtonXPlus")), y = PrinterLinkTests.Jog(Field<ArrowButton>(panel, "arrowButtonYPlus")),
+                    z = PrinterLinkTests.Jog(Field<ArrowButton>(panel, "arrowButtonZPlus"));
+                Assert.True(Until(() => panel.CurrentXAbsolutePosition == x && panel.CurrentYAbsolutePosition == y));
+                foreach (string grab in new[] { "buttonGrabRightOffsets", "buttonGrabMicroScopeOffsets", "buttonGrabZ_PicknPlaceRun" })
+                    Click(Field<Button>(panel, grab));
+                Assert.Equal(new[] { (decimal)x, (decimal)y, (decimal)x, (decimal)y, (decimal)z },
+                    new[] { "NUDRightHeadOffsetX", "NUDRightHeadOffsetY", "NUDMicroscopeOffsetX", "NUDMicroscopeOffsetY", "NUDZPicknPlaceRun" }.Select(nud => Field<NumericUpDown>(panel, nud).Value));
+                Assert.Equal(x, printer.Main.VisualizationSetting.MicroscopeOffsetX);
+
+                Field<RadioButton>(panel, "UseRightHeadOffset").Checked = true;
+                Click(Field<Button>(panel, "button29"));
+                Assert.True(printer.Got("G0 X" + 2 * x + " Y" + 2 * y));
+                Field<NumericUpDown>(panel, "NUDZPicknPlaceRun").Value = 3;
+                Click(Field<Button>(panel, "buttonGo2Z_PicknPlaceRun"));
+                Assert.True(printer.Got("\\tG0 Z3"));
+                Assert.Equal("Z=3", panel.labelRelativeZ.Text);
+            }
+        }
+
+        // Save on the PCB and feeder pages writes the grid over its file, quoted, keeping the
+        // earlier versions as backups, and the file opens again as the grid; a feeder file that
+        // is gone is not made. The grid menu's save writes where the dialog says. On the offsets
+        // page the numbers go to a settings file and come back from it.
+        [Fact]
+        public void PickAndPlaceTablesAndSettingsSavedAndLoaded()
+        {
+            string pcb, feeders, copy = Path.Combine(Path.GetTempPath(), "repetrel-copy-" + Guid.NewGuid().ToString("N") + ".csv"), settings = Path.ChangeExtension(copy, ".txt");
+            using (var printer = new StandInPrinter())
+            using (var dialogs = new Dialogs(copy, settings, settings))
+            {
+                PrintPanel panel = LoadBoard(printer, 1, out pcb, out feeders);
+                string first = File.ReadAllText(pcb);
+                panel.DGVPickNPlacePCB.Rows[0].Cells[2].Value = "11";
+                Click(Field<Button>(panel, "buttonSaveDataGridView"));
+                string second = File.ReadAllText(pcb);
+                panel.DGVPickNPlacePCB.Rows[0].Cells[2].Value = "12";
+                Click(Field<Button>(panel, "buttonSaveDataGridView"));
+                Assert.Equal("\"R1\",\"True\",\"12\",\"20\",\"Top\",\"0\",\"0603\",\"RES-10K\",\"10k\",\"resistor\"", File.ReadAllLines(pcb)[1]);
+                string backups = Path.Combine(printer.LogDir, "Backups", "board");
+                Assert.Equal(new[] { second, first }, new[] { "Backup1", "Backup2" }.Select(name => File.ReadAllText(Path.Combine(backups, name))));
+                printer.Main.ProjectComposerControl.OpenandSaveRecent(pcb);
+                Assert.Equal("12", panel.DGVPickNPlacePCB.Rows[0].Cells[2].Value);
+
+                panel.GeTabControlPickandPlace.SelectedIndex = 2;
+                Field<ToolStripMenuItem>(panel, "saveDataGridViewToFileToolStripMenuItem").PerformClick();
+                Assert.Equal(3, File.ReadAllLines(copy).Length);
+                Assert.StartsWith("\"Use\",\"Enable\",", File.ReadAllText(copy));
+                File.Delete(feeders);
+                Click(Field<Button>(panel, "buttonSaveDataGridView"));
+                Assert.True(Until(() => dialogs.Messages.Contains("file does not exist, please create and then retry")));
+                Assert.False(File.Exists(feeders));
+
+                panel.GeTabControlPickandPlace.SelectedIndex = 0;
+                NumericUpDown height = Field<NumericUpDown>(panel, "NUDZPicknPlaceRun"), offset = Field<NumericUpDown>(panel, "NUDLeftHeadOffsetX");
+                height.Value = 4.5m;
+                offset.Value = -2;
+                Click(Field<Button>(panel, "buttonSaveDataGridView"));
+                Assert.Contains("NUDZPicknPlaceRun,4.5", File.ReadAllLines(settings));
+                height.Value = offset.Value = 0;
+                Click(Field<Button>(panel, "button6"));
+                Assert.Equal(new[] { 4.5m, -2 }, new[] { height.Value, offset.Value });
+            }
+            File.Delete(copy);
+            File.Delete(settings);
+        }
+
+        private static string[] RefDes(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells[0].Value?.ToString() ?? "").ToArray();
+        }
+
+        private static void Key(DataGridView grid, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(key) });
+        }
+
+        // The grid menu deletes, copies and pastes (over a row, or as a new one), inserts a blank
+        // row and moves rows up and down; Ctrl+C copies a row's selected cells as JSON, Ctrl+V
+        // writes them into the selected rows; a header double-click sorts by that column.
+        [Fact]
+        public void PickAndPlaceRowsEditedCopiedAsJsonAndSorted()
+        {
+            string pcb, feeders;
+            using (var printer = new StandInPrinter())
+            {
+                PrintPanel panel = LoadBoard(printer, 1, out pcb, out feeders);
+                DataGridView grid = panel.DGVPickNPlacePCB;
+                Action<int, string> menu = (row, item) =>
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[0];
+                    Field<ToolStripMenuItem>(panel, item).PerformClick();
+                };
+                menu(0, "deleteRowToolStripMenuItem");
+                Assert.Equal(new[] { "C1", "R2", "R3" }, RefDes(grid));
+                menu(0, "copyRowToolStripMenuItem");
+                menu(2, "pasteRowToolStripMenuItem");
+                Assert.Equal(new[] { "C1", "R2", "C1" }, RefDes(grid));
+                menu(1, "insertBlankRowToolStripMenuItem");
+                menu(1, "moveRowUPToolStripMenuItem");
+                menu(2, "moveRowDownToolStripMenuItem");
+                Assert.Equal(new[] { "", "C1", "C1", "R2" }, RefDes(grid));
+
+                grid.ClearSelection();
+                grid.Rows[3].Cells[2].Selected = grid.Rows[3].Cells[3].Selected = true;
+                Key(grid, Keys.Control | Keys.C);
+                Assert.Equal(new JObject { ["ObjectName"] = "DGVPickNPlacePCB", ["2"] = "40", ["3"] = "50" }.ToString(), Clipboard.GetText());
+                Assert.Equal(Color.Yellow, grid.Rows[3].Cells[2].Style.BackColor);
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                Key(grid, Keys.Control | Keys.V);
+                Assert.Equal(new[] { "C1", "True", "40", "50" }, Enumerable.Range(0, 4).Select(c => grid.Rows[1].Cells[c].Value.ToString()));
+                Key(grid, Keys.Escape);
+                Assert.NotEqual(Color.Yellow, grid.Rows[3].Cells[2].Style.BackColor);
+
+                MethodInfo doubleClick = typeof(DataGridView).GetMethod("OnColumnHeaderMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                var header = new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                doubleClick.Invoke(grid, new object[] { header });
+                Assert.Equal(SortOrder.Ascending, grid.SortOrder);
+                doubleClick.Invoke(grid, new object[] { header });
+                Assert.Equal(new[] { "R2", "C1", "C1", "" }, RefDes(grid));
+                Assert.Equal(SortOrder.Descending, grid.Columns[0].HeaderCell.SortGlyphDirection);
+            }
+        }
+
+        // ---- Pictures ----
+
+        // M791 and M793 in a job take a snapshot with the camera into the job's folder; M794 O2
+        // captures the screen with the layer, time and position written on it into the job
+        // folder's images, named by the position.
+        [Fact]
+        public void JobTakesSnapshotsAndScreenCaptures()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                PrintPanel panel = main.printPanel;
+                panel.ExecuteG0(12, 7, 0);
+                Assert.True(Until(() => panel.CurrentXAbsolutePosition == 12 && panel.labelAbsoluteY.Text == "7.000"));
+                string job = Path.Combine(printer.LogDir, "pictures.gcode");
+                File.WriteAllLines(job, new[] { "M791", "M793", "M794 S0 O2", "M30" });
+                main.ProjectComposerControl.OpenandSaveRecent(job);
+                main.toolRunJob.PerformClick();
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Finished"));
+                Assert.Equal(2, Directory.GetFiles(printer.LogDir, "Cam1_*.jpg").Length);
+                string capture = Path.Combine(printer.LogDir, "images", "X_12.000_Y_7.000.jpg");
+                Assert.True(File.Exists(capture), main.LogBox.Rtb.Text);
+                using (var image = new System.Drawing.Bitmap(capture))
+                {
+                    Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, image.RawFormat);
+                    Assert.Contains(Enumerable.Range(400, 300).SelectMany(px => Enumerable.Range(12, 14).Select(py => image.GetPixel(px, py))),
+                        pixel => pixel.R > 180 && pixel.G < 80 && pixel.B < 80);
+                }
+                Assert.Contains("M794 Taking Picture\n" + capture, main.LogBox.Rtb.Text.Replace("\\", "/"));
+            }
+        }
+
+        // ---- Logs, graphs, offsets, sensors, pendant ----
+
+        // Each error the printer reports goes into the error log file with its time; more than
+        // five waiting go there between the overflow marks; the log can be cleared.
+        [Fact]
+        public void PrinterErrorsAppendedToTheErrorLogWhichClears()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                string log = Path.Combine(printer.LogDir, Utils.Constants.PRINT_PATH_ERROR_LOG);
+                printer.Request("error L:X");
+                Assert.True(Until(() => File.Exists(log) && File.ReadAllText(log).Contains(">ER:L:X")));
+                Assert.Matches(@"^\r?\n.+ : \t >ER:L:X\s*$", File.ReadAllText(log));
+                printer.Request(string.Join("\n", Enumerable.Range(1, 8).Select(i => "error H:Y" + i)));
+                Assert.True(Until(() => File.ReadAllText(log).Contains("End of Overflow")));
+                string[] lines = File.ReadAllLines(log);
+                Assert.Equal(8, lines.Count(line => line.Contains(">ER:H:Y")));
+                Assert.Single(lines, line => line.Contains("*** Error Message Overflowed"));
+                panel.ClearErrorLogFile();
+                Assert.Equal("", File.ReadAllText(log));
+            }
+        }
+
+        // The head's and the bed's temperatures the printer reports, heating, go into the live
+        // graph's channels, which export them.
+        [Fact]
+        public void ReportedTemperaturesFeedTheLiveGraph()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                FDMExtruder head = panel.Extruders[0];
+                head.NudDesiredFushionTemp.Value = 80;
+                Click(head.TBFusionChamberHeaterEnable);
+                Assert.True(Until(() => head.ActualTemperature > 40));
+                string file = Path.Combine(printer.LogDir, "graph.csv");
+                panel.ExportCurrentViewToFile(file);
+                float[] heads = File.ReadAllLines(file).Skip(1).Select(line => line.Split(',')).Where(f => f[1] == "0").Select(f => float.Parse(f[2], Utils.GCode.format)).ToArray();
+                Assert.True(heads.Length > 3, string.Join("|", heads));
+                Assert.True(heads.Last() > heads.First() && heads.All(t => t >= 25), string.Join("|", heads));
+                Assert.Contains(File.ReadAllLines(file).Skip(1), line => line.Split(',')[1] == "13");
+            }
+        }
+
+        // Send Offsets sends G54-G59 from the offsets page; Z sensor calibration shows the five
+        // sensors' readings and, set to repeat, homes Z and reads them again; the USB pendant,
+        // absent here, is reported as not connected.
+        [Fact]
+        public void WorkOffsetsZSensorsAndPendant()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                PrintPanel panel = printer.Main.printPanel;
+                Field<NumericUpDown>(panel, "NUDG55Xoffset").Value = 1.5m;
+                Field<NumericUpDown>(panel, "NUDG59Zoffset").Value = -2;
+                Click(Field<Button>(panel, "button14"));
+                Assert.True(printer.Got("\\tG59 X0 Y0 Z-2"));
+                Assert.Equal(new[] { "\\tG54 X0 Y0 Z0", "\\tG55 X1.5 Y0 Z0", "\\tG56 X0 Y0 Z0", "\\tG57 X0 Y0 Z0", "\\tG58 X0 Y0 Z0", "\\tG59 X0 Y0 Z-2" },
+                    printer.Received().Where(line => line.StartsWith("\\tG5")));
+
+                CheckBox repeat = Field<CheckBox>(panel, "checkBoxRepeatZCalibration");
+                repeat.Checked = true;
+                Click(Field<Button>(panel, "buttonCalibrateZAxis"));
+                Assert.True(Until(() => printer.Received().Count(line => line == "\\tM682") >= 2));
+                repeat.Checked = false;
+                Assert.True(printer.Got("\\tG0 Z0"));
+                Assert.True(Until(() => Regex.Matches(RawData(panel), @"^\d+,\d+,\d+,\d+,\d+$", RegexOptions.Multiline).Count >= 2), RawData(panel));
+                Assert.Equal(RawData(panel).Split('\n').First(line => line.Contains(",")),
+                    string.Join(",", Enumerable.Range(1, 5).Select(n => Field<NumericUpDown>(panel, "NUDZHome" + n).Value)));
+
+                Click(Field<Button>(panel, "buttonConnectUSBPendant"));
+                Assert.Equal("connection Failed", Field<ListBox>(panel, "lb_read").Items.Cast<string>().Last());
+            }
+        }
+
+        // ---- Web remote ----
+
+        // The remote's buttons show the job's run or pause and the bed heater; its presses pause
+        // and continue, turn the heads and the bed off and kill the job.
+        [Fact]
+        public void WebRemoteButtonsShowTheStateAndRunTheirCommands()
+        {
+            using (var printer = new StandInPrinter())
+            {
+                Main main = printer.Main;
+                PrintPanel panel = main.printPanel;
+                string remote = Path.Combine(main.appDataPath, "WebRemote");
+                Func<string> buttons = () => File.Exists(Path.Combine(remote, "buttons.json")) ? File.ReadAllText(Path.Combine(remote, "buttons.json")) : "";
+                panel.HotBed1.NudDesiredFushionTemp.Value = 60;
+                Click(panel.HotBed1.TBHotBedHeaterEnable);
+                Assert.True(Until(() => buttons().Contains("\"btn3\":{\"label\":\"Bed ON\",\"color\":\"0,255,0,255\"}")), buttons());
+
+                string job = Path.Combine(printer.LogDir, "remote.gcode");
+                File.WriteAllLines(job, new[] { "G28 X0 Y0" }.Concat(Enumerable.Range(0, 400).Select(i => "G1 X" + i % 50 + " Y1 F1800")).Concat(new[] { "M30" }));
+                main.ProjectComposerControl.OpenandSaveRecent(job);
+                main.toolRunJob.PerformClick();
+                Action<string> press = button => File.AppendAllText(Path.Combine(remote, "presses.txt"), button + "\n");
+                Click(panel.TBRunPause);
+                Assert.True(Until(() => buttons().Contains("\"btn1\":{\"label\":\"RUN\",\"color\":\"0,255,0,255\"}")), buttons());
+                int runs = printer.Received().Count(line => line == "<0x01>");
+                press("btn1");
+                Assert.True(Until(() => buttons().Contains("\"btn1\":{\"label\":\"Pause\",\"color\":\"255,0,0,255\"}")), buttons());
+                Assert.True(Until(() => printer.Received().Count(line => line == "<0x01>") == runs + 1));
+                press("btn1");
+                Assert.True(Until(() => printer.Received().Count(line => line == "<0x02>") == 2));
+                press("btn2");
+                press("btn3");
+                Assert.True(printer.Got("\\tM104 T10 S0") && printer.Got("\\tM140 S0"));
+                press("btn4");
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Killed"));
+                Assert.True(printer.Got("<0x08>"));
+            }
+        }
+}
 }

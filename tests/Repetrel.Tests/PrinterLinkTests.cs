@@ -140,7 +140,7 @@ namespace Repetrel.Tests
         /// <summary>
         /// Presses an arrow at its middle, which picks its middle step, and clicks it.
         /// </summary>
-        private static float Jog(ArrowButton arrow)
+        internal static float Jog(ArrowButton arrow)
         {
             typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(arrow, new object[] { new MouseEventArgs(MouseButtons.Left, 1, arrow.Width / 2, arrow.Height / 2, 0) });

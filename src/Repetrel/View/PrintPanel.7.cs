@@ -833,6 +833,8 @@ namespace Repetrel.View
 
         public void executeWebCommand1()
         {
+            // A press toggles, as the panel's own button does before its handler.
+            TBRunPause.STATE = !TBRunPause.STATE;
             RunPause();
             Main.main.TALK("Pause or continue, Web remote command");
         }

@@ -421,7 +421,9 @@ namespace Repetrel.View
             // Text starts 400 px from the left edge, so the bitmap must be wider than that for it
             // to show.
             AddXYPositionOnImage(bitmap, 400, 10, descInImage);
-            bitmap.Save(fullFileName);
+            // Through a file stream, whose path the runtime maps, and as the JPEG its name says.
+            using (FileStream file = File.Create(fullFileName))
+                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
             Main.main.LogBox.addColorText("M794 Taking Picture\n" + fullFileName + "\n", Color.Lime);
 
         }
