@@ -525,8 +525,8 @@ namespace Repetrel
         }
 
         /// <summary>
-        /// The views' range bar takes no mouse input while a job runs. Job workers call this from
-        /// their own thread.
+        /// The views' range bar takes no mouse input while a job runs, and only then does the web
+        /// remote offer its kill button. Job workers call this from their own thread.
         /// </summary>
         public void setGcodeRangeBarFreeze(bool freeze)
         {
@@ -536,6 +536,7 @@ namespace Repetrel
                 return;
             }
             threedview.setGcodeRangeBarFreeze(freeze);
+            printPanel.sendbuttonKillJOb();
         }
 
         /// <summary>

@@ -584,8 +584,9 @@ namespace Repetrel.Tests
 
         // ---- Web remote ----
 
-        // The remote's buttons show the job's run or pause and the bed heater; its presses pause
-        // and continue, turn the heads and the bed off and kill the job.
+        // The remote's buttons show the bed heater, the job's run or pause and, while a job runs,
+        // its kill button; its presses pause and continue, turn the heads and the bed off and
+        // kill the job.
         [Fact]
         public void WebRemoteButtonsShowTheStateAndRunTheirCommands()
         {
@@ -604,6 +605,7 @@ namespace Repetrel.Tests
                 main.ProjectComposerControl.OpenandSaveRecent(job);
                 main.toolRunJob.PerformClick();
                 Action<string> press = button => File.AppendAllText(Path.Combine(remote, "presses.txt"), button + "\n");
+                Assert.True(Until(() => buttons().Contains("\"btn4\":{\"label\":\"KILL JOB\",\"color\":\"255,0,0,255\"}")), buttons());
                 Click(panel.TBRunPause);
                 Assert.True(Until(() => buttons().Contains("\"btn1\":{\"label\":\"RUN\",\"color\":\"0,255,0,255\"}")), buttons());
                 int runs = printer.Received().Count(line => line == "<0x01>");
@@ -618,6 +620,7 @@ namespace Repetrel.Tests
                 press("btn4");
                 Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Killed"));
                 Assert.True(printer.Got("<0x08>"));
+                Assert.True(Until(() => buttons().Contains("\"btn4\":{\"label\":\"----\",\"color\":\"105,105,105,255\"}")), buttons());
             }
         }
 }
