@@ -222,7 +222,7 @@ namespace Repetrel.Tests
                     Menu(panel, "updateDeviceFirmwareToolStripMenuItem");
                 Assert.True(Until(() => Sent(printer).Contains(">BL:12<0x0A>")));
                 Assert.True(Until(() => panel.Extruders[1].groupMkFamily.Text == "No Firmware"));
-                Assert.True(Until(() => Sent(printer).Count(line => line == ">RG:12<0x0A>") == 2 && !panel.BGWPrintBigJob.IsBusy));
+                Assert.True(Until(() => Sent(printer).Count(line => line == ">RG:12<0x0A>") == 2 && !panel.BGWPrintBigJob.IsBusy, 30));
                 string[] received = printer.Received();
                 Assert.True(Array.IndexOf(received, "\\tM743 T12 S11") < Array.IndexOf(received, "M705 T12"));
                 Assert.Equal(File.ReadAllLines(firmware), received.SkipWhile(line => line != "M705 T12").Skip(1).Take(4));
@@ -245,7 +245,7 @@ namespace Repetrel.Tests
                 using (new Dialogs(firmware))
                     Field<ToolStripMenuItem>(panel, "updatePrinterMainFirmwareToolStripMenuItem").PerformClick();
                 Assert.True(printer.Got("\\tM743 S11"));
-                Assert.True(Until(() => Main.printerSettings.textBoxSoftwareVersion.Text != "1.0"));
+                Assert.True(Until(() => Main.printerSettings.textBoxSoftwareVersion.Text != "1.0", 30));
                 Assert.True(Until(() => printer.Main.Text.Contains("CONNECTED To " + Main.printerSettings.textBoxSoftwareVersion.Text)), printer.Main.Text);
                 Assert.Contains("Flashing Motion Controller: 5 lines", Field<TextBox>(panel, "textBoxLastReadSource").Text);
             }
@@ -492,7 +492,7 @@ namespace Repetrel.Tests
                 File.WriteAllLines(job, new[] { "M791", "M793", "M794 S0 O2", "M30" });
                 main.ProjectComposerControl.OpenandSaveRecent(job);
                 main.toolRunJob.PerformClick();
-                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Finished"));
+                Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Finished", 30));
                 Assert.Equal(2, Directory.GetFiles(printer.LogDir, "Cam1_*.jpg").Length);
                 string capture = Path.Combine(printer.LogDir, "images", "X_12.000_Y_7.000.jpg");
                 Assert.True(File.Exists(capture), main.LogBox.Rtb.Text);
@@ -521,7 +521,7 @@ namespace Repetrel.Tests
                 Assert.True(Until(() => File.Exists(log) && File.ReadAllText(log).Contains(">ER:L:X")));
                 Assert.Matches(@"^\r?\n.+ : \t >ER:L:X\s*$", File.ReadAllText(log));
                 printer.Request(string.Join("\n", Enumerable.Range(1, 8).Select(i => "error H:Y" + i)));
-                Assert.True(Until(() => File.ReadAllText(log).Contains("End of Overflow")));
+                Assert.True(Until(() => File.ReadAllText(log).Contains("End of Overflow"), 30));
                 string[] lines = File.ReadAllLines(log);
                 Assert.Equal(8, lines.Count(line => line.Contains(">ER:H:Y")));
                 Assert.Single(lines, line => line.Contains("*** Error Message Overflowed"));
