@@ -134,6 +134,7 @@ namespace Repetrel
             SetZHomeButtonVisible();
             PartGallery.SelectPart = printPanel.SetSurferBuddyPartNumber;
             PartGallery.OpenFile = printPanel.ShowBigPicture;
+            any3dPrinterInterface.ButtonPressed += printPanel.ExecuteWebButton;
 
             serialCommTool1 = new SerialCommTool { Dock = DockStyle.Fill, InstallPath = Constants.InstallationPath };
             serialCommTool1.PausedOnEndOfMove = printPanel.PausedOnEndOfMove;
@@ -528,8 +529,8 @@ namespace Repetrel
         }
 
         /// <summary>
-        /// The views' range bar takes no mouse input while a job runs. Job workers call this from
-        /// their own thread.
+        /// The views' range bar takes no mouse input while a job runs, and only then does the web
+        /// remote offer its kill button. Job workers call this from their own thread.
         /// </summary>
         public void setGcodeRangeBarFreeze(bool freeze)
         {
@@ -539,6 +540,7 @@ namespace Repetrel
                 return;
             }
             threedview.setGcodeRangeBarFreeze(freeze);
+            printPanel.sendbuttonKillJOb();
         }
 
         /// <summary>
