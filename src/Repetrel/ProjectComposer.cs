@@ -800,7 +800,10 @@ namespace Repetrel
             List<ActionObject> selected = GetListActionObjects(treeViewActionObjects.Nodes, TreeNodeType.ACTIONOBJECT_ALL, true);
             Func<Vector3, PointF> toView = p => new PointF(topLeft.X + p.X * scaleX, topLeft.Y + (heightMm - p.Y) * scaleY);
             System.Drawing.Drawing2D.GraphicsState state = g.Save();
-            g.SetClip(new RectangleF(topLeft.X, topLeft.Y, widthMm * scaleX, heightMm * scaleY));
+            // On screen the bed is the area; a raster's bitmap is its area, with topLeft the bed
+            // origin shifted by the area's corner (paper, objects), so the bitmap itself clips.
+            if (!raster)
+                g.SetClip(new RectangleF(topLeft.X, topLeft.Y, widthMm * scaleX, heightMm * scaleY));
             foreach (ActionObject actionObject in objects)
                 actionObject.Draw2D(g, toView, raster ? (invert ? Color.White : Color.Black) :
                     selected.Contains(actionObject) ? setting.DefaultSelectedObjectColor : setting.DefaultObjectColor, raster, setting);

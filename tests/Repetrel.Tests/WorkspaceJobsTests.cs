@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -423,6 +424,95 @@ namespace Repetrel.Tests
             Assert.Equal(Field(main.twodview, "DrawBedWidth") * 200 / 300, Field(main.twodview, "DrawBedHeight"), 3);
         }
 
+        // The paper place and size the 2D view's paper settings dialog stores (the registry is
+        // the user's: the values go back as they were).
+        private void WithPaper(Action run)
+        {
+            Microsoft.Win32.RegistryKey hydra = Custom.BaseKey.CreateSubKey("printer\\hydra");
+            string[] names = { "PaperWidth", "PaperHeight", "PaperXOffset", "PaperYOffset" };
+            object[] saved = names.Select(n => hydra.GetValue(n)).ToArray();
+            try
+            {
+                run();
+            }
+            finally
+            {
+                for (int i = 0; i < names.Length; i++)
+                    if (saved[i] == null) hydra.DeleteValue(names[i], false);
+                    else hydra.SetValue(names[i], saved[i]);
+                hydra.Flush();
+            }
+        }
+
+        // The 2D view's paper: size and place on the bed (mm).
+        private TwoDControl Paper(int width, int height, float x, float y)
+        {
+            TwoDControl twoD = main.twodview;
+            twoD.PaperWidth = width;
+            twoD.PaperHeight = height;
+            twoD.PaperXOffset = x;
+            twoD.PaperYOffset = y;
+            return twoD;
+        }
+
+        // Done in the next modal dialog, once it shows.
+        private static void InDialog(Action<Form> run)
+        {
+            SynchronizationContext.Current.Post(state => run(Application.OpenForms.Cast<Form>().Last()), null);
+        }
+
+        private static void Value(Form form, string box, decimal value)
+        {
+            ((NumericUpDown)form.Controls.Find(box, true).Single()).Value = value;
+        }
+
+        [Fact]
+        public void PaperSettingsDialogIsDrawnNowAndReadByTheNextView()
+        {
+            WithPaper(() =>
+            {
+                TwoDControl twoD = main.twodview;
+                InDialog(form =>
+                {
+                    Value(form, "NUDPaperWidth", 80);
+                    Value(form, "NUDPaperHeight", 60);
+                    Value(form, "NUDPaperXOffset", 100);
+                    Value(form, "NUDPaperYOffset", 20.5m);
+                    form.AcceptButton.PerformClick();
+                });
+                Click(twoD, "toolStripButtonPapaerSetting");
+                Assert.Equal(new[] { 80f, 60, 100, 20.5f }, new[] { twoD.PaperWidth, twoD.PaperHeight, twoD.PaperXOffset, twoD.PaperYOffset });
+                var next = new TwoDControl();
+                Assert.Equal(new[] { 80f, 60, 100, 20.5f }, new[] { next.PaperWidth, next.PaperHeight, next.PaperXOffset, next.PaperYOffset });
+            });
+        }
+
+        [Fact]
+        public void PaperImageIsSavedToTheFileChosen()
+        {
+            // A part well off the bed's corner, on a paper well off it too.
+            composer.Open(Box("a.stl", new Vector3(150, 60, 0), new Vector3(20, 15, 2), false));
+            TwoDControl twoD = Paper(80, 60, 100, 20);
+            string file = Path.Combine(folder, "paper.png");
+            InDialog(form =>
+            {
+                // The dialog's file name box: the one a name is typed into.
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                all(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                form.AcceptButton.PerformClick();
+            });
+            Click(twoD, "savePaperImageToolStripMenuItem");
+            using (var paper = new Bitmap(file))
+            {
+                Assert.Equal(ImageFormat.Png.Guid, paper.RawFormat.Guid);
+                Assert.Equal(new Size(320, 240), paper.Size);
+                // 4 dots a mm from the paper's top left corner: the part at 50..70 x 5..20 mm down.
+                Assert.Equal(Color.White.ToArgb(), paper.GetPixel(275, 25).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), paper.GetPixel(195, 25).ToArgb());
+            }
+        }
+
         #endregion
 
         #region Laser raster G-code
@@ -431,11 +521,7 @@ namespace Repetrel.Tests
         public void PaperImageBecomesRasterGcodeOpenedAsTheJobWithItsImage()
         {
             composer.Open(Box("a.stl", new Vector3(20, 30, 0), new Vector3(10, 5, 2), false));
-            TwoDControl twoD = main.twodview;
-            twoD.PaperWidth = 50;
-            twoD.PaperHeight = 40;
-            twoD.PaperXOffset = 10;
-            twoD.PaperYOffset = 20;
+            TwoDControl twoD = Paper(50, 40, 10, 20);
             string file = Path.Combine(folder, "paper.gcode");
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
