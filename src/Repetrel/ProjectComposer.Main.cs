@@ -89,7 +89,7 @@ namespace Repetrel
             ProjectActionObject job = projectActionObject;
             List<ActionObject> selected = GetListActionObjects(treeViewActionObjects.Nodes, TreeNodeType.ACTIONOBJECT_ALL, true);
             bool[] heads = selected.Count == 0 || selected.Contains(job) ? job.HeadsUsed : new bool[job.HeadsUsed.Length];
-            Main.main.threedview.UpdateHeadUsedStatus(heads, (long)job.EstimatedPrintTime, (long)job.CalculatedPrintTime, job.RegularMoveLength, job.RapidMoveLength);
+            Main.main.threedview.UpdateHeadUsedStatus(heads, (long)Math.Round(job.EstimatedPrintTime), (long)job.CalculatedPrintTime, job.RegularMoveLength, job.RapidMoveLength);
         }
 
         /// <summary>

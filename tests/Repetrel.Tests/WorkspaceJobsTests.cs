@@ -336,6 +336,7 @@ namespace Repetrel.Tests
             Assert.Equal(950, view.objectInfoPanel.RegularMoveLength);
             Assert.Equal((long)Math.Round(job.RapidMoveLength), (long)view.objectInfoPanel.RapidMoveLength);
             Assert.Equal((long)job.CalculatedPrintTime, view.objectInfoPanel.CalculatedPrintTime);
+            long estimate = view.objectInfoPanel.EstimatedPrintTime;
             Color back = Main.printerSettings.BedBackColor;
             SetPrinter(200, 200, 150, false, false);
             int all = Lit(Picture(), back);
@@ -344,6 +345,8 @@ namespace Repetrel.Tests
             // layer alone.
             var bottomBar = view.gcodeDisplaySettingBottomBar;
             ((ToolStripComboBox)bottomBar.GetType().GetField("comboMode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bottomBar)).SelectedIndex = 1;
+            // The job's estimate stays as it was when the view mode changes.
+            Assert.Equal(estimate, view.objectInfoPanel.EstimatedPrintTime);
             var bar = (GcodeRangeBar)view.GetType().GetField("gcodeRangeBar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
             Assert.Equal(4, bar.RangeMax);
             bar.setValue(1);
