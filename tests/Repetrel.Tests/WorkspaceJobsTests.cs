@@ -12,6 +12,7 @@ using OpenTK;
 using Repetrel.View;
 using Utils;
 using Xunit;
+using static Repetrel.Tests.StandInPrinter;
 using ZalnotraPrinterControls;
 
 namespace Repetrel.Tests
@@ -74,16 +75,9 @@ namespace Repetrel.Tests
             }
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 1200 && !done(); i++)
-                Pump(5);
-            Assert.True(done());
-        }
-
         private static void Click(Control owner, string item)
         {
-            ((ToolStripItem)owner.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner)).PerformClick();
+            Field<ToolStripItem>(owner, item).PerformClick();
         }
 
         private static void Mouse(Control control, string what, MouseButtons button, Point at, int delta = 0)
@@ -279,7 +273,7 @@ namespace Repetrel.Tests
             Console.WriteLine("TRACE union click");
             Click(view, "toolStripMenuItemUnion");
             Console.WriteLine("TRACE union clicked");
-            WaitFor(() => composer.treeViewActionObjects.Nodes.Count == 3);
+            Assert.True(Until(() => composer.treeViewActionObjects.Nodes.Count == 3, 60));
             Console.WriteLine("TRACE union loaded");
             ActionObject union = composer.GetSelectedActionObject();
             Assert.Equal("aUnionMeshB.STL", union.Name);
@@ -344,10 +338,10 @@ namespace Repetrel.Tests
             // Layer range mode, then the bar's top handle down to layer 1 and the toggle to that
             // layer alone.
             var bottomBar = view.gcodeDisplaySettingBottomBar;
-            ((ToolStripComboBox)bottomBar.GetType().GetField("comboMode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bottomBar)).SelectedIndex = 1;
+            Field<ToolStripComboBox>(bottomBar, "comboMode").SelectedIndex = 1;
             // The job's estimate stays as it was when the view mode changes.
             Assert.Equal(estimate, view.objectInfoPanel.EstimatedPrintTime);
-            var bar = (GcodeRangeBar)view.GetType().GetField("gcodeRangeBar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            var bar = Field<GcodeRangeBar>(view, "gcodeRangeBar");
             Assert.Equal(4, bar.RangeMax);
             bar.setValue(1);
             Assert.Equal(new[] { 0, 1 }, new[] { main.VisualizationSetting.FirstLayerNumber, main.VisualizationSetting.LastLayerNumber });
@@ -374,7 +368,7 @@ namespace Repetrel.Tests
             Assert.True(view.timeLineSeekbar.Visible);
             Assert.Equal(job.GcodeEditor.gcodeBytesList.Count, view.timeLineSeekbar.MaxValue);
             Mouse(view.timeLineSeekbar, "Down", MouseButtons.Left, new Point(17, 17));
-            WaitFor(() => job.CurrentLine > 20);
+            Assert.True(Until(() => job.CurrentLine > 20, 60));
             Assert.True(view.timeLineSeekbar.Pos > 0);
             Assert.True(job.TopLayer > 0);
             Mouse(view.timeLineSeekbar, "Down", MouseButtons.Left, new Point(view.timeLineSeekbar.Width - 17, 17));
@@ -386,11 +380,6 @@ namespace Repetrel.Tests
 
         #region 2D view
 
-        private static float Field(TwoDControl twoD, string name)
-        {
-            return (float)typeof(TwoDControl).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(twoD);
-        }
-
         [Fact]
         public void TwoDViewFitsTheBedZoomsAndMovesTheSelectionByRightDrag()
         {
@@ -399,8 +388,8 @@ namespace Repetrel.Tests
             Pump(10);
             TwoDControl twoD = main.twodview;
             Control panel = twoD.Controls.Find("panel2DView", true).Single();
-            Assert.Equal(panel.ClientRectangle.Width - 100, Field(twoD, "DrawBedWidth"));
-            float scale = Field(twoD, "DrawBedWidth") / 200;
+            Assert.Equal(panel.ClientRectangle.Width - 100, Field<float>(twoD, "DrawBedWidth"));
+            float scale = Field<float>(twoD, "DrawBedWidth") / 200;
             Drag(panel, MouseButtons.Right, new Point(200, 300), new Point(200 + (int)(40 * scale), 300 - (int)(20 * scale)));
             Assert.InRange(a.Offset.X, 39.5f, 40.5f);
             Assert.InRange(a.Offset.Y, 19.5f, 20.5f);
@@ -410,7 +399,7 @@ namespace Repetrel.Tests
             Mouse(panel, "Down", MouseButtons.Left, new Point(200, 300));
             Assert.True(panel.Focused);
             Mouse(panel, "Wheel", MouseButtons.None, new Point(200, 300), 120);
-            Assert.Equal(scale * 200 * 21 / 20, Field(twoD, "DrawBedWidth"), 3);
+            Assert.Equal(scale * 200 * 21 / 20, Field<float>(twoD, "DrawBedWidth"), 3);
         }
 
         [Fact]
@@ -419,12 +408,12 @@ namespace Repetrel.Tests
             SetPrinter(0, 0, 0, true, false);
             main.SwitchView(true);
             Pump(10);
-            Assert.Equal(0f, Field(main.twodview, "DrawBedWidth"));
+            Assert.Equal(0f, Field<float>(main.twodview, "DrawBedWidth"));
             SetPrinter(300, 200, 150, true, false);
             main.SwitchView(false);
             main.SwitchView(true);
             Pump(10);
-            Assert.Equal(Field(main.twodview, "DrawBedWidth") * 200 / 300, Field(main.twodview, "DrawBedHeight"), 3);
+            Assert.Equal(Field<float>(main.twodview, "DrawBedWidth") * 200 / 300, Field<float>(main.twodview, "DrawBedHeight"), 3);
         }
 
         // The paper place and size the 2D view's paper settings dialog stores (the registry is
@@ -458,12 +447,6 @@ namespace Repetrel.Tests
             return twoD;
         }
 
-        // Done in the next modal dialog, once it shows.
-        private static void InDialog(Action<Form> run)
-        {
-            SynchronizationContext.Current.Post(state => run(Application.OpenForms.Cast<Form>().Last()), null);
-        }
-
         private static void Value(Form form, string box, decimal value)
         {
             ((NumericUpDown)form.Controls.Find(box, true).Single()).Value = value;
@@ -475,7 +458,7 @@ namespace Repetrel.Tests
             WithPaper(() =>
             {
                 TwoDControl twoD = main.twodview;
-                InDialog(form =>
+                SettingsJobsTests.Answer(form =>
                 {
                     Value(form, "NUDPaperWidth", 80);
                     Value(form, "NUDPaperHeight", 60);
@@ -497,7 +480,7 @@ namespace Repetrel.Tests
             composer.Open(Box("a.stl", new Vector3(150, 60, 0), new Vector3(20, 15, 2), false));
             TwoDControl twoD = Paper(80, 60, 100, 20);
             string file = Path.Combine(folder, "paper.png");
-            InDialog(form =>
+            SettingsJobsTests.Answer(form =>
             {
                 // The dialog's file name box: the one a name is typed into.
                 Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
