@@ -32,6 +32,9 @@ namespace Repetrel
             this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.TSMISettings = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIPrinterSettings = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMISaveHeadConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMILoadHeadConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMISaveHeadStartupGcode = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIView = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI3DView = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI2DView = new System.Windows.Forms.ToolStripMenuItem();
@@ -109,7 +112,10 @@ namespace Repetrel
             // TSMISettings
             // 
             this.TSMISettings.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TSMIPrinterSettings});
+            this.TSMIPrinterSettings,
+            this.TSMISaveHeadConfiguration,
+            this.TSMILoadHeadConfiguration,
+            this.TSMISaveHeadStartupGcode});
             this.TSMISettings.Name = "TSMISettings";
             this.TSMISettings.Size = new System.Drawing.Size(61, 20);
             this.TSMISettings.Text = "Settings";
@@ -120,6 +126,27 @@ namespace Repetrel
             this.TSMIPrinterSettings.Size = new System.Drawing.Size(180, 22);
             this.TSMIPrinterSettings.Text = "Printer Settings...";
             this.TSMIPrinterSettings.Click += new System.EventHandler(this.TSMIPrinterSettings_Click);
+            // 
+            // TSMISaveHeadConfiguration
+            // 
+            this.TSMISaveHeadConfiguration.Name = "TSMISaveHeadConfiguration";
+            this.TSMISaveHeadConfiguration.Size = new System.Drawing.Size(240, 22);
+            this.TSMISaveHeadConfiguration.Text = "Save Head Configuration...";
+            this.TSMISaveHeadConfiguration.Click += new System.EventHandler(this.TSMISaveHeadConfiguration_Click);
+            // 
+            // TSMILoadHeadConfiguration
+            // 
+            this.TSMILoadHeadConfiguration.Name = "TSMILoadHeadConfiguration";
+            this.TSMILoadHeadConfiguration.Size = new System.Drawing.Size(240, 22);
+            this.TSMILoadHeadConfiguration.Text = "Load Head Configuration...";
+            this.TSMILoadHeadConfiguration.Click += new System.EventHandler(this.TSMILoadHeadConfiguration_Click);
+            // 
+            // TSMISaveHeadStartupGcode
+            // 
+            this.TSMISaveHeadStartupGcode.Name = "TSMISaveHeadStartupGcode";
+            this.TSMISaveHeadStartupGcode.Size = new System.Drawing.Size(240, 22);
+            this.TSMISaveHeadStartupGcode.Text = "Save Head Start-up G-code...";
+            this.TSMISaveHeadStartupGcode.Click += new System.EventHandler(this.TSMISaveHeadStartupGcode_Click);
             // 
             // TSMIView
             // 
@@ -565,6 +592,9 @@ namespace Repetrel
         private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem TSMISettings;
         private System.Windows.Forms.ToolStripMenuItem TSMIPrinterSettings;
+        private System.Windows.Forms.ToolStripMenuItem TSMISaveHeadConfiguration;
+        private System.Windows.Forms.ToolStripMenuItem TSMILoadHeadConfiguration;
+        private System.Windows.Forms.ToolStripMenuItem TSMISaveHeadStartupGcode;
         private System.Windows.Forms.ToolStripMenuItem TSMIView;
         private System.Windows.Forms.ToolStripMenuItem TSMI3DView;
         private System.Windows.Forms.ToolStripMenuItem TSMI2DView;

@@ -603,6 +603,36 @@ namespace Repetrel
         }
 
         /// <summary>
+        /// All heads' property strings, as the print panel joins them, kept in a file and read
+        /// back into the heads.
+        /// </summary>
+        private void TSMISaveHeadConfiguration_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlg = new SaveFileDialog { Filter = "Head configuration (*.txt)|*.txt|All files (*.*)|*.*" };
+            if (dlg.ShowDialog() == DialogResult.OK)
+                File.WriteAllText(dlg.FileName, printPanel.GetCurrentMachineSoapStringConfig());
+        }
+
+        private void TSMILoadHeadConfiguration_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog { Filter = "Head configuration (*.txt)|*.txt|All files (*.*)|*.*" };
+            if (dlg.ShowDialog() == DialogResult.OK)
+                printPanel.SetCurrentMachineSoapStringConfig(File.ReadAllText(dlg.FileName));
+        }
+
+        /// <summary>
+        /// The enabled heads' start-up lines, the preamble of a G-code file.
+        /// </summary>
+        private void TSMISaveHeadStartupGcode_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlg = new SaveFileDialog { Filter = "G-code files (*.gcode)|*.gcode|All files (*.*)|*.*" };
+            if (dlg.ShowDialog() != DialogResult.OK)
+                return;
+            using (StreamWriter writer = new StreamWriter(dlg.FileName))
+                printPanel.WriteInitialPrintHeadParameters(writer);
+        }
+
+        /// <summary>
         /// Each View menu item brings its page to the front, in the page's tab control.
         /// </summary>
         private void ViewMenuItem_Click(object sender, EventArgs e)

@@ -277,8 +277,9 @@ namespace Repetrel.Tests
     
         // ---- Head configuration ----
 
-        // Every head's properties string is kept in one string and restored from it; the start-up
-        // lines of the registered heads go into a G-code file.
+        // Settings > Save Head Configuration keeps every head's properties string in one file and
+        // Load restores the heads from it; Save Head Start-up G-code writes the registered heads'
+        // start-up lines into a G-code file.
         [Fact]
         public void HeadConfigurationSavedRestoredAndWrittenIntoGcode()
         {
@@ -286,21 +287,22 @@ namespace Repetrel.Tests
             {
                 PrintPanel panel = printer.Main.printPanel;
                 Assert.True(Until(() => panel.Extruders[1].INSTALLED && panel.HotBed1.INSTALLED));
+                string saved = Path.Combine(printer.LogDir, "heads.txt"), start = Path.Combine(printer.LogDir, "start.gcode");
                 panel.Extruders[1].NUDMaxJogRate.Value = 450;
                 panel.Extruders[1].NudXOffset.Value = 12.5m;
-                string saved = panel.GetCurrentMachineSoapStringConfig();
-                Assert.Equal(panel.Extruders.Length, saved.Split('|').Length - 1);
-                panel.Extruders[1].NUDMaxJogRate.Value = 100;
-                panel.Extruders[1].NudXOffset.Value = 0;
-                panel.SetCurrentMachineSoapStringConfig(saved);
-                Assert.Equal(450, panel.Extruders[1].NUDMaxJogRate.Value);
-                Assert.Equal(12.5m, panel.Extruders[1].NudXOffset.Value);
-
-                string file = Path.Combine(printer.LogDir, "start.gcode");
-                using (var writer = new StreamWriter(file))
-                    panel.WriteInitialPrintHeadParameters(writer);
+                using (new Dialogs(saved, saved, start))
+                {
+                    Field<ToolStripMenuItem>(printer.Main, "TSMISaveHeadConfiguration").PerformClick();
+                    Assert.Equal(panel.Extruders.Length, File.ReadAllText(saved).Split('|').Length - 1);
+                    panel.Extruders[1].NUDMaxJogRate.Value = 100;
+                    panel.Extruders[1].NudXOffset.Value = 0;
+                    Field<ToolStripMenuItem>(printer.Main, "TSMILoadHeadConfiguration").PerformClick();
+                    Assert.Equal(450, panel.Extruders[1].NUDMaxJogRate.Value);
+                    Assert.Equal(12.5m, panel.Extruders[1].NudXOffset.Value);
+                    Field<ToolStripMenuItem>(printer.Main, "TSMISaveHeadStartupGcode").PerformClick();
+                }
                 Assert.Equal(new[] { "M729 T11 S1", "M732 T11 S" + panel.Extruders[0].NUDMaxJogRate.Value, "M729 T12 S1", "M732 T12 S450",
-                    "M6 T11 X0 Y0 Z0", "M6 T12 X12.5 Y0 Z0" }, File.ReadAllLines(file));
+                    "M6 T11 X0 Y0 Z0", "M6 T12 X12.5 Y0 Z0" }, File.ReadAllLines(start));
             }
         }
 
