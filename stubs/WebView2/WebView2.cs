@@ -2,7 +2,8 @@
 // its CoreWebView2), whose browser engine does not run under Mono on Linux. It has only the
 // members ChromePreview calls. A page is shown as its plain text: local files (a path or a
 // file:// address) are read from disk; there is no network here, so any other address
-// completes with IsSuccess false.
+// completes with IsSuccess false. No page has an icon here, so FaviconUri stays "" and
+// FaviconChanged is never raised.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -153,7 +154,7 @@ namespace Microsoft.Web.WebView2.Core
 
         public string Source { get; private set; } = "about:blank";
         public string DocumentTitle { get; private set; } = "";
-        public string FaviconUri { get; private set; } = "";
+        public string FaviconUri { get; } = "";
 
         /// <summary>
         /// Drops the forward history, then shows the address.
@@ -193,8 +194,6 @@ namespace Microsoft.Web.WebView2.Core
             DocumentTitle = title.Success ? WebUtility.HtmlDecode(title.Groups[1].Value).Trim() : Source;
             DocumentTitleChanged?.Invoke(this, null);
             view.page.Text = ok ? PageText(html) : "This page cannot be shown here: " + Source;
-            FaviconUri = "";
-            FaviconChanged?.Invoke(this, null);
             NavigationCompleted?.Invoke(this, new CoreWebView2NavigationCompletedEventArgs { IsSuccess = ok });
         }
 
