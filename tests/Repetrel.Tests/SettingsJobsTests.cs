@@ -58,7 +58,7 @@ namespace Repetrel.Tests
             };
         }
 
-        private static IEnumerable<Control> All(Control parent)
+        internal static IEnumerable<Control> All(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
@@ -69,12 +69,12 @@ namespace Repetrel.Tests
         }
 
         /// <summary>
-        /// Runs a job on the printer's registry values and puts them back as they were after it,
-        /// so that later windows start from the same settings.
+        /// Runs a job on the printer's registry values (or those of another key) and puts them
+        /// back as they were after it, so that later windows start from the same settings.
         /// </summary>
-        private static void KeepingHydra(Action job)
+        internal static void KeepingHydra(Action job, string key = "printer\\Hydra")
         {
-            RegistryKey hydra = Custom.BaseKey.CreateSubKey("printer\\Hydra");
+            RegistryKey hydra = Custom.BaseKey.CreateSubKey(key);
             Dictionary<string, object> saved = hydra.GetValueNames().ToDictionary(n => n, n => hydra.GetValue(n));
             try
             {

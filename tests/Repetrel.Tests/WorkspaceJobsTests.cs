@@ -416,26 +416,6 @@ namespace Repetrel.Tests
             Assert.Equal(Field<float>(main.twodview, "DrawBedWidth") * 200 / 300, Field<float>(main.twodview, "DrawBedHeight"), 3);
         }
 
-        // The paper place and size the 2D view's paper settings dialog stores (the registry is
-        // the user's: the values go back as they were).
-        private void WithPaper(Action run)
-        {
-            Microsoft.Win32.RegistryKey hydra = Custom.BaseKey.CreateSubKey("printer\\hydra");
-            string[] names = { "PaperWidth", "PaperHeight", "PaperXOffset", "PaperYOffset" };
-            object[] saved = names.Select(n => hydra.GetValue(n)).ToArray();
-            try
-            {
-                run();
-            }
-            finally
-            {
-                for (int i = 0; i < names.Length; i++)
-                    if (saved[i] == null) hydra.DeleteValue(names[i], false);
-                    else hydra.SetValue(names[i], saved[i]);
-                hydra.Flush();
-            }
-        }
-
         // The 2D view's paper: size and place on the bed (mm).
         private TwoDControl Paper(int width, int height, float x, float y)
         {
@@ -455,7 +435,8 @@ namespace Repetrel.Tests
         [Fact]
         public void PaperSettingsDialogIsDrawnNowAndReadByTheNextView()
         {
-            WithPaper(() =>
+            // The paper place and size the dialog stores go back as they were after the test.
+            SettingsJobsTests.KeepingHydra(() =>
             {
                 TwoDControl twoD = main.twodview;
                 SettingsJobsTests.Answer(form =>
@@ -470,7 +451,7 @@ namespace Repetrel.Tests
                 Assert.Equal(new[] { 80f, 60, 100, 20.5f }, new[] { twoD.PaperWidth, twoD.PaperHeight, twoD.PaperXOffset, twoD.PaperYOffset });
                 var next = new TwoDControl();
                 Assert.Equal(new[] { 80f, 60, 100, 20.5f }, new[] { next.PaperWidth, next.PaperHeight, next.PaperXOffset, next.PaperYOffset });
-            });
+            }, "printer\\hydra");
         }
 
         [Fact]
@@ -483,9 +464,7 @@ namespace Repetrel.Tests
             SettingsJobsTests.Answer(form =>
             {
                 // The dialog's file name box: the one a name is typed into.
-                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
-                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                all(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                SettingsJobsTests.All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                 form.AcceptButton.PerformClick();
             });
             Click(twoD, "savePaperImageToolStripMenuItem");
