@@ -35,6 +35,8 @@ namespace Repetrel
             this.TSMISaveHeadConfiguration = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMILoadHeadConfiguration = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMISaveHeadStartupGcode = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMIClearErrorLog = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMIExportTemperatureGraph = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIView = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI3DView = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI2DView = new System.Windows.Forms.ToolStripMenuItem();
@@ -115,7 +117,9 @@ namespace Repetrel
             this.TSMIPrinterSettings,
             this.TSMISaveHeadConfiguration,
             this.TSMILoadHeadConfiguration,
-            this.TSMISaveHeadStartupGcode});
+            this.TSMISaveHeadStartupGcode,
+            this.TSMIClearErrorLog,
+            this.TSMIExportTemperatureGraph});
             this.TSMISettings.Name = "TSMISettings";
             this.TSMISettings.Size = new System.Drawing.Size(61, 20);
             this.TSMISettings.Text = "Settings";
@@ -147,6 +151,20 @@ namespace Repetrel
             this.TSMISaveHeadStartupGcode.Size = new System.Drawing.Size(240, 22);
             this.TSMISaveHeadStartupGcode.Text = "Save Head Start-up G-code...";
             this.TSMISaveHeadStartupGcode.Click += new System.EventHandler(this.TSMISaveHeadStartupGcode_Click);
+            // 
+            // TSMIClearErrorLog
+            // 
+            this.TSMIClearErrorLog.Name = "TSMIClearErrorLog";
+            this.TSMIClearErrorLog.Size = new System.Drawing.Size(240, 22);
+            this.TSMIClearErrorLog.Text = "Clear Error Log";
+            this.TSMIClearErrorLog.Click += new System.EventHandler(this.TSMIClearErrorLog_Click);
+            // 
+            // TSMIExportTemperatureGraph
+            // 
+            this.TSMIExportTemperatureGraph.Name = "TSMIExportTemperatureGraph";
+            this.TSMIExportTemperatureGraph.Size = new System.Drawing.Size(240, 22);
+            this.TSMIExportTemperatureGraph.Text = "Export Temperature Graph...";
+            this.TSMIExportTemperatureGraph.Click += new System.EventHandler(this.TSMIExportTemperatureGraph_Click);
             // 
             // TSMIView
             // 
@@ -595,6 +613,8 @@ namespace Repetrel
         private System.Windows.Forms.ToolStripMenuItem TSMISaveHeadConfiguration;
         private System.Windows.Forms.ToolStripMenuItem TSMILoadHeadConfiguration;
         private System.Windows.Forms.ToolStripMenuItem TSMISaveHeadStartupGcode;
+        private System.Windows.Forms.ToolStripMenuItem TSMIClearErrorLog;
+        private System.Windows.Forms.ToolStripMenuItem TSMIExportTemperatureGraph;
         private System.Windows.Forms.ToolStripMenuItem TSMIView;
         private System.Windows.Forms.ToolStripMenuItem TSMI3DView;
         private System.Windows.Forms.ToolStripMenuItem TSMI2DView;

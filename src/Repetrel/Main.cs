@@ -142,9 +142,8 @@ namespace Repetrel
             serialCommTool1.ContinueAfterPause = printPanel.ContinueAfterPause;
             serialCommTool1.DisconnectedComport = printPanel.DisconnectedComport;
             serialCommTool1.reportOPCheartBeat = printPanel.reportOPCheartBeat;
-            // Its empty job array is sent (and skipped) when the port opens; its progress is
-            // counted against the array's length.
-            serialCommTool1.JobStringLength = serialCommTool1.JobString.Length;
+            // Its empty job array counts as sent, so opening the port shows no job on the bar.
+            serialCommTool1.NextStringToSendIndex = serialCommTool1.JobString.Length;
             TPSerial.Controls.Add(serialCommTool1);
 
             // The aux port has port settings of its own, which its constructor did not load.
@@ -630,6 +629,21 @@ namespace Repetrel
                 return;
             using (StreamWriter writer = new StreamWriter(dlg.FileName))
                 printPanel.WriteInitialPrintHeadParameters(writer);
+        }
+
+        private void TSMIClearErrorLog_Click(object sender, EventArgs e)
+        {
+            printPanel.ClearErrorLogFile();
+        }
+
+        /// <summary>
+        /// The live temperature graph's channels, as the print panel exports them.
+        /// </summary>
+        private void TSMIExportTemperatureGraph_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlg = new SaveFileDialog { Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*" };
+            if (dlg.ShowDialog() == DialogResult.OK)
+                printPanel.ExportCurrentViewToFile(dlg.FileName);
         }
 
         /// <summary>

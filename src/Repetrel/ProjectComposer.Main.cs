@@ -102,7 +102,8 @@ namespace Repetrel
             ThreeDControl view = Main.main.threedview;
             string folder = Path.Combine(view.InstallPath, "OpenSCAD files");
             Directory.CreateDirectory(folder);
-            File.Delete(Path.Combine(folder, "output.stl"));
+            foreach (string file in new[] { "output.stl", "Mesh_A.stl", "Mesh_B.stl" })
+                File.Delete(Path.Combine(folder, file));
             view.PrepareFirst2Meshes(new[] { "Union", "Subtract", "Intersection" }[operation]);
             if (!File.Exists(Path.Combine(folder, "Mesh_A.stl")) || !File.Exists(Path.Combine(folder, "Mesh_B.stl")))
                 return;

@@ -68,6 +68,7 @@ namespace ZalnotraPrinterControls
             0,
             0,
             0});
+            this.NudMaxLinesToDisplay.MinimumSize = new System.Drawing.Size(70, 0);
             this.NudMaxLinesToDisplay.Name = "NudMaxLinesToDisplay";
             this.NudMaxLinesToDisplay.Size = new System.Drawing.Size(70, 20);
             this.NudMaxLinesToDisplay.Value = new decimal(new int[] {

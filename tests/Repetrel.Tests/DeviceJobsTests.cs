@@ -511,13 +511,12 @@ namespace Repetrel.Tests
         // ---- Logs, graphs, offsets, sensors, pendant ----
 
         // Each error the printer reports goes into the error log file with its time; more than
-        // five waiting go there between the overflow marks; the log can be cleared.
+        // five waiting go there between the overflow marks; Settings > Clear Error Log clears it.
         [Fact]
         public void PrinterErrorsAppendedToTheErrorLogWhichClears()
         {
             using (var printer = new StandInPrinter())
             {
-                PrintPanel panel = printer.Main.printPanel;
                 string log = Path.Combine(printer.LogDir, Utils.Constants.PRINT_PATH_ERROR_LOG);
                 printer.Request("error L:X");
                 Assert.True(Until(() => File.Exists(log) && File.ReadAllText(log).Contains(">ER:L:X")));
@@ -527,13 +526,13 @@ namespace Repetrel.Tests
                 string[] lines = File.ReadAllLines(log);
                 Assert.Equal(8, lines.Count(line => line.Contains(">ER:H:Y")));
                 Assert.Single(lines, line => line.Contains("*** Error Message Overflowed"));
-                panel.ClearErrorLogFile();
+                Field<ToolStripMenuItem>(printer.Main, "TSMIClearErrorLog").PerformClick();
                 Assert.Equal("", File.ReadAllText(log));
             }
         }
 
         // The head's and the bed's temperatures the printer reports, heating, go into the live
-        // graph's channels, which export them.
+        // graph's channels, which Settings > Export Temperature Graph... writes to a file.
         [Fact]
         public void ReportedTemperaturesFeedTheLiveGraph()
         {
@@ -545,7 +544,8 @@ namespace Repetrel.Tests
                 Click(head.TBFusionChamberHeaterEnable);
                 Assert.True(Until(() => head.ActualTemperature > 40));
                 string file = Path.Combine(printer.LogDir, "graph.csv");
-                panel.ExportCurrentViewToFile(file);
+                using (new Dialogs(file))
+                    Field<ToolStripMenuItem>(printer.Main, "TSMIExportTemperatureGraph").PerformClick();
                 float[] heads = File.ReadAllLines(file).Skip(1).Select(line => line.Split(',')).Where(f => f[1] == "0").Select(f => float.Parse(f[2], Utils.GCode.format)).ToArray();
                 Assert.True(heads.Length > 3, string.Join("|", heads));
                 Assert.True(heads.Last() > heads.First() && heads.All(t => t >= 25), string.Join("|", heads));

@@ -1,15 +1,32 @@
 using System.Linq;
 using Repetrel.View;
 using Xunit;
+using static Repetrel.Tests.StandInPrinter;
 
 namespace Repetrel.Tests
 {
     /// <summary>
-    /// Rules of the print panel that need neither the main window nor a printer: the high-voltage
-    /// supply's Modbus-RTU frames and the firmware file check.
+    /// Rules of the print panel: the high-voltage supply's Modbus-RTU frames and the firmware file
+    /// check, which need neither the main window nor a printer, and where the printer's echoes go.
     /// </summary>
+    [Collection("Main window")]
     public class PrintPanelRulesTests
     {
+        // The printer's echo of a fan command reaches the panel of the head at its address: T41
+        // is the twelfth panel, as for its heater.
+        [Fact]
+        public void FanEchoReachesTheHeadPanelOfItsAddress()
+        {
+            using (var printer = new StandInPrinter("11,41,91"))
+            {
+                FDMExtruder head = printer.Main.printPanel.Extruders[11];
+                Assert.True(Until(() => head.Enabled));
+                printer.Main.serialCommTool1.SendCommand("M106 T41 S50\n");
+                Assert.True(Until(() => head.TBFanControl.STATE));
+                Assert.Equal(50, head.NUDFanDutyCycle.Value);
+            }
+        }
+
         [Fact]
         public void ModbusCrcIsReturnedWithItsLowByteFirst()
         {

@@ -137,6 +137,8 @@ namespace Repetrel.Tests
             string[] written = File.ReadAllLines(Path.Combine(folder, "LogBox_Errors_" + DateTime.Now.ToString("yyyyMMdd") + ".txt"));
             Assert.Single(written);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d Power failure$", written[0]);
+            // Its tool strip shows the whole number box, where the number is typed.
+            Assert.Equal(70, log.NudMaxLinesToDisplay.Width);
             log.NudMaxLinesToDisplay.Value = 2;
             log.addColorText("third\n", Color.Lime);
             Assert.Equal("Power failure\nthird\n", log.Rtb.Text);

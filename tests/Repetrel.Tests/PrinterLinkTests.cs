@@ -71,8 +71,8 @@ namespace Repetrel.Tests
         }
 
         // Lines go out in a window of ten unacknowledged ones; the job pauses at the end of a move
-        // and of a layer and resumes; the bar, the line count and the timer move, the range bar is
-        // frozen until the printer's M30 echo ends the job.
+        // and of a layer and resumes; the bar (0 before the job), the line count and the timer move,
+        // the range bar is frozen until the printer's M30 echo ends the job, which fills the bar.
         [Fact]
         public void GcodeJobRunsPausesResumesAndEnds()
         {
@@ -82,6 +82,7 @@ namespace Repetrel.Tests
                 View.PrintPanel panel = main.printPanel;
                 SerialCommTool tool = main.serialCommTool1;
                 GcodeRangeBar rangeBar = Field<GcodeRangeBar>(main.threedview, "gcodeRangeBar");
+                Assert.Equal(0, main.ProgressBarPrintJob.Value);
                 RunJob(printer);
                 // Paused before the first line goes out, so the printer takes none of them.
                 Click(panel.TBRunPause);
@@ -100,6 +101,7 @@ namespace Repetrel.Tests
                 Assert.NotEqual("0", panel.labelJobLineNumber.Text);
                 Click(panel.buttonPauseAtEndOfLayer);
                 Assert.True(Until(() => panel.groupBoxPrintControl.Text == "Job Finished"), panel.groupBoxPrintControl.Text);
+                Assert.Equal(100, main.ProgressBarPrintJob.Value);
                 Assert.False(rangeBar.Freezing);
                 Assert.False(panel.PrintInProgress);
                 Assert.Equal(tool.acknowledgesSent, tool.acknowledgesReceived);

@@ -45,12 +45,9 @@ namespace Repetrel.Tests
 
         public void Dispose()
         {
-            Console.WriteLine("TRACE dispose");
             // The registry is the user's: the settings go back as they were.
             SetPrinter(userArea[0], userArea[1], userArea[2], userChecks[0], userChecks[1]);
-            Console.WriteLine("TRACE dispose main");
             main.Dispose();
-            Console.WriteLine("TRACE disposed");
             Directory.Delete(folder, true);
         }
 
@@ -270,15 +267,23 @@ namespace Repetrel.Tests
         {
             composer.Open(Box("a.stl", new Vector3(0, 0, 0), new Vector3(30, 30, 30), false));
             composer.Open(Box("b.stl", new Vector3(0, 0, 0), new Vector3(40, 20, 15), true)).Offset = new Vector3(10, 5, 0);
-            Console.WriteLine("TRACE union click");
             Click(view, "toolStripMenuItemUnion");
-            Console.WriteLine("TRACE union clicked");
             Assert.True(Until(() => composer.treeViewActionObjects.Nodes.Count == 3, 60));
-            Console.WriteLine("TRACE union loaded");
             ActionObject union = composer.GetSelectedActionObject();
             Assert.Equal("aUnionMeshB.STL", union.Name);
             Rect3D r = union.GetRect(true);
             Assert.Equal(new[] { 0f, 0, 0, 50, 30, 30 }, new[] { r.Min.X, r.Min.Y, r.Min.Z, r.Max.X, r.Max.Y, r.Max.Z }.Select(v => (float)Math.Round(v, 3)));
+
+            // With one mesh left the union is refused, and the last run's meshes are not joined
+            // again.
+            composer.SelectAllActionObjects();
+            Click(view, "toolStripClear");
+            composer.Open(Box("c.stl", new Vector3(0, 0, 0), new Vector3(10, 10, 10), false));
+            var shown = new System.Collections.Generic.List<string>();
+            SettingsJobsTests.Answer(SettingsJobsTests.Press(DialogResult.OK), shown);
+            Click(view, "toolStripMenuItemUnion");
+            Assert.Contains("You need 2 stl files", shown.Single());
+            Assert.False(Until(() => composer.treeViewActionObjects.Nodes.Count > 1, 5));
         }
 
         [Fact]

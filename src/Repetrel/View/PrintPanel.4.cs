@@ -1005,6 +1005,7 @@ namespace Repetrel.View
 
                     Main.main.toolKillJob.Enabled = false;
                     Main.main.serialCommTool1.NextStringToSendIndex = 99999999;
+                    Main.main.ProgressBarPrintJob.Value = 100;
                     Main.main.TALK("Job Finished");
                     Main.main.IncrementSerialNumbers();
                     PrintInProgress = false;

@@ -449,7 +449,7 @@ namespace Repetrel.View
                 case 24: UpdateExtruderFanDuty(8, Duty); break;
                 case 25: UpdateExtruderFanDuty(9, Duty); break;
                 case 26: UpdateExtruderFanDuty(12, Duty); break;
-                case 41: UpdateExtruderFanDuty(14, Duty); break;
+                case 41: UpdateExtruderFanDuty(11, Duty); break;
                 case 10: 
                     UpdateExtruderFanDuty(0, Duty); 
                     UpdateExtruderFanDuty(1, Duty);
