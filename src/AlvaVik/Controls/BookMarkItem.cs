@@ -17,6 +17,8 @@ namespace AlvaVik.Controls
 
         private Image icon;
 
+        private System.Threading.SynchronizationContext uiContext;
+
         private IContainer components;
 
         private Button btnRemove;
@@ -41,6 +43,7 @@ namespace AlvaVik.Controls
         {
             this.icon = null;
             this.components = null;
+            this.uiContext = System.Threading.SynchronizationContext.Current;
             this._bookMark = bookMark;
             this.InitializeComponent();
             // Tooltips longer than 100 characters are cut to 100 plus "...".
@@ -89,7 +92,15 @@ namespace AlvaVik.Controls
                 }
                 // Any failure, such as a timeout or undecodable image, leaves the row without an
                 // icon.
-                bookmarkItem.btnText.Image = bookmarkItem.icon;
+                Image loadedIcon = bookmarkItem.icon;
+                if (bookmarkItem.uiContext != null)
+                {
+                    bookmarkItem.uiContext.Post(state => bookmarkItem.btnText.Image = loadedIcon, null);
+                }
+                else
+                {
+                    bookmarkItem.btnText.Image = loadedIcon;
+                }
             }
             catch (Exception)
             {
