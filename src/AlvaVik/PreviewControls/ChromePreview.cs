@@ -236,7 +236,10 @@ namespace AlvaVik.PreviewControls
 
         public void ZoomOut()
         {
-            webView2.ZoomFactor -= 0.5;
+            if (webView2.ZoomFactor > 0.5)
+            {
+                webView2.ZoomFactor -= 0.5;
+            }
         }
 
         public string SelectedText
