@@ -202,8 +202,8 @@ namespace AlvaVik.PreviewControls
                 this.bookMarkContainer.Controls.RemoveAt(index);
                 SaveBookmarks();
                 RelocateBookMarkItems();
-                // The star on the current page is cleared only when no other bookmark still has
-                // this URL.
+                // The star on the current page is cleared only when the page shows this URL and no
+                // other bookmark still has it.
                 foreach(BookMark bookmark in BookMarks)
                 {
                     if (bookmark.url == url)
@@ -211,7 +211,8 @@ namespace AlvaVik.PreviewControls
                         return;
                     }
                 }
-                SelectedPage.Bookmarked = false;
+                if (SelectedPage.Url == url)
+                    SelectedPage.Bookmarked = false;
             }
         }
 
@@ -406,7 +407,7 @@ namespace AlvaVik.PreviewControls
 
         private void Chrome_OnPageLoaded(ChromePreview sender)
         {
-            KTabPage tab = ktabPages[SelectedTabIndex];
+            KTabPage tab = (KTabPage)sender.Tag;
             string url = tab.chrome.Url;
             tab.btn.Text = sender.title;
             tab.btn.Icon = sender.favicon;
