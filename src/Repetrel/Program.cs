@@ -55,9 +55,9 @@ namespace Repetrel
                 }
             }
             
-            // A second process with the same name ends here quietly, after the message
-            // NumberOfInstances already showed, before the mutex is ever tried.
-            if (NumberOfInstances() > 1)
+            // A second process with the same name and no arguments ends here quietly, after the
+            // message NumberOfInstances already showed, before the mutex is ever tried.
+            if (args.Length == 0 && NumberOfInstances() > 1)
             {
                 BootLogWriter.LOG(LOGTYPE.ERROR, "exit Repetrel on NumberOfInterfeces function");
                 System.Media.SystemSounds.Question.Play();
