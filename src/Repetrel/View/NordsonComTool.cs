@@ -728,7 +728,7 @@ namespace Repetrel.View
             // Only one exchange is ever in flight, because a new enquiry starts only after the
             // previous frame's ACK and ETX have both been seen. Neither flag has a timeout here,
             // so if the device never answers, the queue stays held. HardResetPrinterCommunications
-            // clears WaitingForACK but not WaitingForETX.
+            // clears both WaitingForACK and WaitingForETX.
             if (this.WaitingForACK) return;
             if (this.WaitingForETX) return;
 
@@ -752,8 +752,9 @@ namespace Repetrel.View
             this.acknowledgesSent = 0;
             this.acknowledgesReceived = 0;
             this.WaitForAcknowledgeFlag = false;
-            // WaitingForETX and the frame queue are left untouched.
+            // The frame queue is left untouched.
             this.WaitingForACK = false;
+            this.WaitingForETX = false;
             this.acknowledgeCounter = 0;
             this.WaitingForBootLoaderToRegisterBeforeStartingfirmwareUpdate = 0;
             this.PauseJobFlag = false;
