@@ -816,27 +816,27 @@ namespace Repetrel.View
                     {
                         case 'X':
                             UpDatePositionLabelText(subchunk, labelAbsoluteX, sChunk);
-                            AddOpcVariableToListToSend("Printer.XPositionInMM", sChunk);
+                            AddOpcVariableToListToSend("Printer.XPositionInMM", sChunk.Substring(1));
                             Main.main.any3dPrinterInterface.X = sChunk;
                             break;
                         case 'Y':
                             UpDatePositionLabelText(subchunk, labelAbsoluteY, sChunk);
-                            AddOpcVariableToListToSend("Printer.YPositionInMM", sChunk);
+                            AddOpcVariableToListToSend("Printer.YPositionInMM", sChunk.Substring(1));
                             Main.main.any3dPrinterInterface.Y = sChunk;
                             break;
                         case 'Z':
                             UpDatePositionLabelText(subchunk, labelAbsoluteZ, sChunk);
-                            AddOpcVariableToListToSend("Printer.ZPositionInMM", sChunk);
+                            AddOpcVariableToListToSend("Printer.ZPositionInMM", sChunk.Substring(1));
                             Main.main.any3dPrinterInterface.Z = sChunk;
                             break;
                         case 'A':
                             UpDatePositionLabelText(subchunk, labelAbsoluteA, sChunk);
-                            AddOpcVariableToListToSend("Printer.APositionInMM", sChunk);
+                            AddOpcVariableToListToSend("Printer.APositionInMM", sChunk.Substring(1));
                             Main.main.any3dPrinterInterface.A = sChunk;
                             break;
                         case 'B':
                             UpDatePositionLabelText(subchunk, labelAbsoluteB, sChunk);
-                            AddOpcVariableToListToSend("Printer.BPositionInMM", sChunk);
+                            AddOpcVariableToListToSend("Printer.BPositionInMM", sChunk.Substring(1));
                             Main.main.any3dPrinterInterface.B = sChunk;
                             break;
                         case 'C':
