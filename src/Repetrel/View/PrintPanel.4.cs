@@ -367,13 +367,13 @@ namespace Repetrel.View
                     case 13: SetupBootloader(2); break;
                     case 14: SetupBootloader(3); break;
                     case 15: SetupBootloader(4); break;
-                    case 16: SetupBootloader(12); break;
+                    case 16: SetupBootloader(10); break;
                     case 21: SetupBootloader(5); break;
                     case 22: SetupBootloader(6); break;
                     case 23: SetupBootloader(7); break;
                     case 24: SetupBootloader(8); break;
                     case 25: SetupBootloader(9); break;
-                    case 26: SetupBootloader(10); break;
+                    case 26: SetupBootloader(12); break;
                     case 41: SetupBootloader(11); break;
                     // Hot bed addresses only enable their controls; no bootloader slot is set up
                     // for them.
@@ -1270,19 +1270,19 @@ namespace Repetrel.View
                     SetLaserState(10, S);
                     break;
                 case 21:
-                    SetLaserState(6, S);
+                    SetLaserState(5, S);
                     break;
                 case 22:
-                    SetLaserState(7, S);
+                    SetLaserState(6, S);
                     break;
                 case 23:
-                    SetLaserState(8, S);
+                    SetLaserState(7, S);
                     break;
                 case 24:
-                    SetLaserState(9, S);
+                    SetLaserState(8, S);
                     break;
                 case 25:
-                    SetLaserState(10, S);
+                    SetLaserState(9, S);
                     break;
                 case 26:
                     SetLaserState(12, S);
@@ -1300,11 +1300,11 @@ namespace Repetrel.View
                     SetLaserState(4, S);
                     break;
                 case 20:
+                    SetLaserState(5, S);
                     SetLaserState(6, S);
                     SetLaserState(7, S);
                     SetLaserState(8, S);
                     SetLaserState(9, S);
-                    SetLaserState(10, S);
                     break;
 
             }
