@@ -480,6 +480,7 @@ namespace Repetrel.View
                 if ((decimal)DesiredDuty > Extruders[extruderIndex].NUDFanDutyCycle.Maximum)
                 {
                     Extruders[extruderIndex].NUDFanDutyCycle.Value = Extruders[extruderIndex].NUDFanDutyCycle.Maximum;
+                    Extruders[extruderIndex].TBFanControl.STATE = true;
                 }
                 else if ((decimal)DesiredDuty < Extruders[extruderIndex].NUDFanDutyCycle.Minimum)
                 {
