@@ -783,7 +783,7 @@ namespace Repetrel.View
                 lastPartRotation = 0;
 
                 string str2 = GetSelectedPartRotation();
-                if (str2 != null)
+                if (!string.IsNullOrWhiteSpace(str2))
                 {
                     r = Convert.ToSingle(str2);
                 }
