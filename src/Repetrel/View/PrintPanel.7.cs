@@ -197,6 +197,15 @@ namespace Repetrel.View
             Main.main.LogBox.addColorText("starting shell command :" + ShellCommandToExecute, Color.Lime);
             ProcessStartInfo startInfo = new ProcessStartInfo();
              startInfo.FileName = ShellCommandToExecute;
+            if (!File.Exists(ShellCommandToExecute))
+            {
+                int split = ShellCommandToExecute.StartsWith("\"") ? ShellCommandToExecute.IndexOf('"', 1) + 1 : ShellCommandToExecute.IndexOf(' ');
+                if (split > 0)
+                {
+                    startInfo.FileName = ShellCommandToExecute.Substring(0, split).Trim('"');
+                    startInfo.Arguments = ShellCommandToExecute.Substring(split).TrimStart(' ');
+                }
+            }
             startInfo.UseShellExecute = false;
             Process.Start(startInfo);
             
