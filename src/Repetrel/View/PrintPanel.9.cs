@@ -22,7 +22,7 @@ namespace Repetrel.View
 
         public void Send_HighVoltagePowerSupplyStatusRequest()
         {
-            SendHighVoltageControlMessageToAuxComPort(computerControlOn_485);
+            SendHighVoltageControlMessageToAuxComPort(ReadTeslamanStatus_485);
         }
 
         // Computes the Modbus CRC over all but the last two bytes and stores it in those two bytes
