@@ -41,7 +41,8 @@ namespace Repetrel.View
                 p1 = text.IndexOf("normal", startpos) + 6;
                 p2 = text.IndexOf("outer loop", p1);
                 stl.normal = extractVector(text.Substring(p1, p2 - p1));
-                stl.normal = Vector3.Normalize(stl.normal);
+                if (stl.normal.LengthSquared > 0)
+                    stl.normal = Vector3.Normalize(stl.normal);
                 p2 += 10;
                 startpos = text.IndexOf("vertex", p2) + 6;
                 endpos = text.IndexOf("vertex", startpos);
@@ -56,6 +57,12 @@ namespace Repetrel.View
                 startpos += 7;
                 endpos = text.IndexOf("endloop", startpos);
                 stl.p3 = extractVector(text.Substring(startpos, endpos - startpos));
+                if (stl.normal.LengthSquared == 0)
+                {
+                    Vector3 n = Vector3.Cross(stl.p2 - stl.p1, stl.p3 - stl.p1);
+                    if (n.LengthSquared > 0)
+                        stl.normal = Vector3.Normalize(n);
+                }
                 // Adding 8 moves past "endfacet", so the next search for "facet" cannot match
                 // inside it.
                 pos = (facetEnd + 8);
@@ -155,6 +162,7 @@ namespace Repetrel.View
                 res.p1.Z = stl.p1.Z;
                 res.p2.Z = stl.p2.Z;
                 res.p3.Z = stl.p3.Z;
+                res.normal = stl.normal;
 
                 result.vertexs.Add(res);
             }
