@@ -379,7 +379,7 @@ namespace Repetrel.View
 				GL.Rotate(view.rotZ, 0, 0, 1);
 				//print bed offset
 				GL.Translate(-ps.BedLeft - ps.PrintAreaWidth * 0.5f,
-					(ps.BedFront) - ps.PrintAreaDepth * 0.5f,
+					-ps.BedFront - ps.PrintAreaDepth * 0.5f,
 					-0.5f * ps.PrintAreaHeight);
 
 				// calculate_eye_info reads the live GL modelview and projection between paints, so
@@ -1533,18 +1533,18 @@ namespace Repetrel.View
 				// redraw opengl is here
 				gl.Invalidate();
 
-				if (this.reallyCoolSimulationBitmapFrom3dviewport != null)
-				{
-					this.reallyCoolSimulationBitmapFrom3dviewport.Dispose();
-					this.reallyCoolSimulationBitmapFrom3dviewport = null;
-				}
-
-				this.reallyCoolSimulationBitmapFrom3dviewport = GrabScreenshot();
-
 				// While the previous upload is still running this tick's image is not sent. The
 				// worker reads the field when it runs, not when it was queued.
 				if (!(this.backgroundWorkerGrabScreen.IsBusy))
 				{
+					if (this.reallyCoolSimulationBitmapFrom3dviewport != null)
+					{
+						this.reallyCoolSimulationBitmapFrom3dviewport.Dispose();
+						this.reallyCoolSimulationBitmapFrom3dviewport = null;
+					}
+
+					this.reallyCoolSimulationBitmapFrom3dviewport = GrabScreenshot();
+
 					this.backgroundWorkerGrabScreen.RunWorkerAsync();
 				}
 
