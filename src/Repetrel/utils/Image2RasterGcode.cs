@@ -603,114 +603,121 @@ namespace Repetrel.utils
             unsafe
             {
                 byte* scan0 = (byte*)null;
-                while ((s = fileStream.ReadLine()) != null)
+                try
                 {
-                    if (s.StartsWith("; image width:"))
+                    while ((s = fileStream.ReadLine()) != null)
                     {
-                        width = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; image height:"))
-                    {
-                        height = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; x_origin:"))
-                    {
-                        xOrigin = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; y_origin:"))
-                    {
-                        yOrigin = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; x_dpmm:"))
-                    {
-                        x_dmp = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; y_dpmm:"))
-                    {
-                        y_dpm = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; x_size:"))
-                    {
-                        x_Size = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; y_size:"))
-                    {
-                        y_Size = getFloatFromString(s);
-                    }
-                    else
-                    if (s.StartsWith("; bytes/bmpLine"))
-                    {
-                        // Overwritten by the real bitmap stride once data starts, so this value is
-                        // only kept when no START RASTER DATA line is seen.
-                        stride = (int)getFloatFromString(s);
-                    }
-                    else
-                        if (s.StartsWith("; zheight:"))
-                    {
-                        zHeight = (int)getFloatFromString(s);
-                    }
-                    else
-                        if (s.StartsWith("; powerlevel:"))
-                    {
-                        powerlevel = (int)getFloatFromString(s);
-                    }
+                        if (s.StartsWith("; image width:"))
+                        {
+                            width = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; image height:"))
+                        {
+                            height = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; x_origin:"))
+                        {
+                            xOrigin = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; y_origin:"))
+                        {
+                            yOrigin = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; x_dpmm:"))
+                        {
+                            x_dmp = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; y_dpmm:"))
+                        {
+                            y_dpm = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; x_size:"))
+                        {
+                            x_Size = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; y_size:"))
+                        {
+                            y_Size = getFloatFromString(s);
+                        }
+                        else
+                        if (s.StartsWith("; bytes/bmpLine"))
+                        {
+                            // Overwritten by the real bitmap stride once data starts, so this value is
+                            // only kept when no START RASTER DATA line is seen.
+                            stride = (int)getFloatFromString(s);
+                        }
+                        else
+                            if (s.StartsWith("; zheight:"))
+                        {
+                            zHeight = (int)getFloatFromString(s);
+                        }
+                        else
+                            if (s.StartsWith("; powerlevel:"))
+                        {
+                            powerlevel = (int)getFloatFromString(s);
+                        }
 
-                    else
-                    if (s.IndexOf("START RASTER DATA") > 0)
-                    {
-                        if (width == 0.0 || height == 0.0)
+                        else
+                        if (s.IndexOf("START RASTER DATA") > 0)
                         {
-                            return null;
-                        }
-                        bmp = new Bitmap((int)width, (int)height);
-                        // Locked as 24-bit, so each pixel is 3 bytes and a row is the padded
-                        // stride from the lock, not width*3.
-                        bitmapData = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-                        scan0 = (byte*)bitmapData.Scan0.ToPointer();
-                        stride = bitmapData.Stride;
-                        rowCounter = 0;
-                        colCounter = 0;
-                    }
-                    else
-                    if (s.StartsWith("$"))
-                    {
-                        // Reads hex pairs after '$' and stops one short of the end, so a trailing
-                        // '~' or an odd last character is never parsed as a value.
-                        for (int i = 1; i < s.Length - 1; i += 2)
-                        {
-                            string value = $"0x{s[i]}{s[i + 1]}";
-                            int hextoint = Convert.ToInt32(value, 16); 
-                            byte v = (byte)((hextoint & 0xff));
-                            // Values beyond the image bounds are dropped instead of written, so
-                            // oversized rows or extra lines cannot write outside the locked
-                            // buffer.
-                            if (scan0 != null && rowCounter < bmp.Height && colCounter < bmp.Width)
+                            if (width == 0.0 || height == 0.0)
                             {
-                                *(scan0 + (rowCounter * stride + colCounter * 3)) = v;  //r
-                                *(scan0 + (rowCounter * stride + colCounter * 3 + 1)) = v;//g
-                                *(scan0 + (rowCounter * stride + colCounter * 3 + 2)) = v;//b
+                                return null;
                             }
-                            colCounter++;
-                        }
-                        // A line ending in '~' keeps the same row, so the next '$' line goes on at
-                        // the current column.
-                        if (s.EndsWith("~") == false)
-                        {
-                            rowCounter++;
+                            bmp = new Bitmap((int)width, (int)height);
+                            // Locked as 24-bit, so each pixel is 3 bytes and a row is the padded
+                            // stride from the lock, not width*3.
+                            bitmapData = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                            scan0 = (byte*)bitmapData.Scan0.ToPointer();
+                            stride = bitmapData.Stride;
+                            rowCounter = 0;
                             colCounter = 0;
+                        }
+                        else
+                        if (s.StartsWith("$"))
+                        {
+                            // Reads hex pairs after '$' and stops one short of the end, so a trailing
+                            // '~' or an odd last character is never parsed as a value.
+                            for (int i = 1; i < s.Length - 1; i += 2)
+                            {
+                                string value = $"0x{s[i]}{s[i + 1]}";
+                                int hextoint = Convert.ToInt32(value, 16); 
+                                byte v = (byte)((hextoint & 0xff));
+                                // Values beyond the image bounds are dropped instead of written, so
+                                // oversized rows or extra lines cannot write outside the locked
+                                // buffer.
+                                if (scan0 != null && rowCounter < bmp.Height && colCounter < bmp.Width)
+                                {
+                                    *(scan0 + (rowCounter * stride + colCounter * 3)) = v;  //r
+                                    *(scan0 + (rowCounter * stride + colCounter * 3 + 1)) = v;//g
+                                    *(scan0 + (rowCounter * stride + colCounter * 3 + 2)) = v;//b
+                                }
+                                colCounter++;
+                            }
+                            // A line ending in '~' keeps the same row, so the next '$' line goes on at
+                            // the current column.
+                            if (s.EndsWith("~") == false)
+                            {
+                                rowCounter++;
+                                colCounter = 0;
+                            }
                         }
                     }
                 }
-                // scan0 is only set after LockBits, so this unlocks exactly when a lock happened.
-                if (scan0 != null)
-                    bmp.UnlockBits(bitmapData);
+                finally
+                {
+                    // scan0 is only set after LockBits, so this unlocks exactly when a lock happened.
+                    if (scan0 != null)
+                        bmp.UnlockBits(bitmapData);
+                    fileStream.Dispose();
+                }
             }
             return bmp;
         }
