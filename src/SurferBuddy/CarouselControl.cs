@@ -177,7 +177,8 @@ namespace SurferBuddy
             if (timer1.Enabled)
             {
                 timer1.Stop();
-                currentIndex--;
+                if (direction)
+                    currentIndex--;
                 refreshImages();
                 status = 0;
             }
@@ -202,7 +203,14 @@ namespace SurferBuddy
                 (isLeft && ((currentIndex + 1) >= listGallery.Count)) )
                 return;
             if (timer1.Enabled)
+            {
                 timer1.Stop();
+                if (direction)
+                {
+                    currentIndex--;
+                    refreshImages();
+                }
+            }
 
             if (isLeft)
             {
@@ -471,7 +479,8 @@ namespace SurferBuddy
             if (rightImage != null)
                 drawImage(g, rightImage, rx, ry, width4, height4, margin2);
             if (dragImage != null && isDraggingOver)
-                g.DrawImage(SetImageOpacity(dragImage.Image, 0.7), pDragPos.X - 50, pDragPos.Y - 50, 100, 100);
+                using (Image faded = SetImageOpacity(dragImage.Image, 0.7))
+                    g.DrawImage(faded, pDragPos.X - 50, pDragPos.Y - 50, 100, 100);
         }
 
         private void sendImageToUSBToolStripMenuItem_Click(object sender, EventArgs e)
@@ -521,6 +530,8 @@ namespace SurferBuddy
             e.Effect = DragDropEffects.All;
             CarouselControl carousel = (CarouselControl)e.Data.GetData(typeof(CarouselControl));
             string[] fileArray = (string[])e.Data.GetData(DataFormats.FileDrop);
+            if (carousel == null)
+                dragImage = null;
             if(carousel!=null)
             {
                 dragImage = carousel.GetDraggingImage();
@@ -535,7 +546,14 @@ namespace SurferBuddy
                     // accepted.
                     if (allowedExtensions.Contains(Path.GetExtension(file)))
                     {
-                        dragImage = new GalleryImage(Image.FromFile(file), file);
+                        try
+                        {
+                            dragImage = new GalleryImage(Image.FromFile(file), file);
+                        }
+                        catch
+                        {
+
+                        }
                     }
                 }
 
