@@ -59,18 +59,18 @@ namespace Repetrel.View
 
         public void ExecuteG1(float targetX, float targetY, float targetZ)
         {
-            injectManualCommand("G1 X" + targetX.ToString() + " Y" + targetY.ToString() + " Z" + targetZ.ToString());
+            injectManualCommand("G1 X" + targetX.ToString(Utils.GCode.format) + " Y" + targetY.ToString(Utils.GCode.format) + " Z" + targetZ.ToString(Utils.GCode.format));
             UpdateAbsValues(targetX, targetY);
         }
 
         public void ExecuteG1(float targetX, float targetY)
         {
-            injectManualCommand("G1 X" + targetX.ToString() + " Y" + targetY.ToString());
+            injectManualCommand("G1 X" + targetX.ToString(Utils.GCode.format) + " Y" + targetY.ToString(Utils.GCode.format));
             UpdateAbsValues(targetX, targetY);
         }
         public void ExecuteG0(float targetX, float targetY, float targetZ)
         {
-            injectManualCommand("G0 X" + targetX.ToString() + " Y" + targetY.ToString() + " Z" + targetZ.ToString());
+            injectManualCommand("G0 X" + targetX.ToString(Utils.GCode.format) + " Y" + targetY.ToString(Utils.GCode.format) + " Z" + targetZ.ToString(Utils.GCode.format));
             UpdateAbsValues(targetX, targetY);
         }
 
@@ -329,7 +329,7 @@ namespace Repetrel.View
         {
 
 
-            WarmInjectCommand("G0 X" + DesiredX.ToString() + " Y" + DesiredY.ToString() + "\n");
+            WarmInjectCommand("G0 X" + DesiredX.ToString(Utils.GCode.format) + " Y" + DesiredY.ToString(Utils.GCode.format) + "\n");
             if (!updatelabels)
                 return;
             XDeltaOffset = DesiredX;
@@ -766,7 +766,7 @@ namespace Repetrel.View
                 string DesiredPartNumber = GetSelectedPartNumber();
 
                 // The head goes to run height before travelling to the feeder.
-                WarmInjectCommand("G0 Z" + NUDZPicknPlaceRun.Value.ToString());
+                WarmInjectCommand("G0 Z" + NUDZPicknPlaceRun.Value.ToString(Utils.GCode.format));
                 //Move Extruders[i] extruder on top of PartFeeder
                 if (!getNextAvailablePart(DesiredPartNumber))
                 {
@@ -945,7 +945,7 @@ namespace Repetrel.View
         /// </summary>
         private void button24_Click(object sender, EventArgs e)
         {
-            injectManualCommand("G0 Z" + NUDZSourceSetup.Value.ToString());
+            injectManualCommand("G0 Z" + NUDZSourceSetup.Value.ToString(Utils.GCode.format));
 
             ZDeltaOffset = (float)NUDZSourceSetup.Value;
             labelRelativeZ.Text = string.Format("Z={0:0.##}", Main.main.printPanel.ZDeltaOffset);
@@ -959,7 +959,7 @@ namespace Repetrel.View
 
         private void buttonGo2Z_PicknPlaceRun_Click(object sender, EventArgs e)
         {
-            injectManualCommand("G0 Z" + NUDZPicknPlaceRun.Value.ToString());
+            injectManualCommand("G0 Z" + NUDZPicknPlaceRun.Value.ToString(Utils.GCode.format));
             ZDeltaOffset = (float)NUDZPicknPlaceRun.Value;
             labelRelativeZ.Text = string.Format("Z={0:0.##}", Main.main.printPanel.ZDeltaOffset);
         }
@@ -1135,7 +1135,7 @@ namespace Repetrel.View
         /// </summary>
         public void ExecuteG0(float targetX, float targetY)
         {
-            injectManualCommand("G0 X" + targetX.ToString() + " Y" + targetY.ToString());
+            injectManualCommand("G0 X" + targetX.ToString(Utils.GCode.format) + " Y" + targetY.ToString(Utils.GCode.format));
         }
 
         /// <summary>

@@ -366,7 +366,7 @@ namespace Repetrel.View
 
         public void SetZForPartFeederInspection()
         {
-            injectManualCommand("G0 Z" + NUDZSourceSetup.Value.ToString());
+            injectManualCommand("G0 Z" + NUDZSourceSetup.Value.ToString(Utils.GCode.format));
             ZDeltaOffset = (float)NUDZSourceSetup.Value;
             labelRelativeZ.Text = string.Format("Z={0:0.##}", Main.main.printPanel.ZDeltaOffset);
         }
@@ -377,7 +377,7 @@ namespace Repetrel.View
         }
         public void SetZForPcbInspection()
         {
-            injectManualCommand("G0 Z" + NUDZPCBSetup.Value.ToString());
+            injectManualCommand("G0 Z" + NUDZPCBSetup.Value.ToString(Utils.GCode.format));
             ZDeltaOffset = (float)NUDZPCBSetup.Value;
             labelRelativeZ.Text = string.Format("Z={0:0.##}", Main.main.printPanel.ZDeltaOffset);
         }
@@ -449,12 +449,12 @@ namespace Repetrel.View
         private void button24_Click_3(object sender, EventArgs e)
         {
          
-            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("G0 X" + CurrentXAbsolutePosition.ToString() + " Y" + CurrentYAbsolutePosition.ToString()+";");
+            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("G0 X" + CurrentXAbsolutePosition.ToString(Utils.GCode.format) + " Y" + CurrentYAbsolutePosition.ToString(Utils.GCode.format)+";");
         }
 
         private void button25_Click(object sender, EventArgs e)
         {
-            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("G1 X" + CurrentXAbsolutePosition.ToString() + " Y" + CurrentYAbsolutePosition.ToString() + ";");
+            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("G1 X" + CurrentXAbsolutePosition.ToString(Utils.GCode.format) + " Y" + CurrentYAbsolutePosition.ToString(Utils.GCode.format) + ";");
         }
 
         private void button27_Click(object sender, EventArgs e)
@@ -470,17 +470,17 @@ namespace Repetrel.View
 
         private void button35_Click(object sender, EventArgs e)
         {
-            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("M660 H3 Z"+CurrentZAbsolutePosition.ToString() + ";Head 2 Z offset");
+            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("M660 H3 Z"+CurrentZAbsolutePosition.ToString(Utils.GCode.format) + ";Head 2 Z offset");
         }
 
         private void button33_Click(object sender, EventArgs e)
         {
-            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("M660 H1 Z" + CurrentZAbsolutePosition.ToString() + ";Head 1 Z offset");
+            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("M660 H1 Z" + CurrentZAbsolutePosition.ToString(Utils.GCode.format) + ";Head 1 Z offset");
         }
 
         private void button34_Click(object sender, EventArgs e)
         {
-            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("M660 H2 Z" + CurrentZAbsolutePosition.ToString() + ";Head 3 Z offset");
+            Main.main.ProjectComposerControl.InsertGcodetoRTBEditor("M660 H2 Z" + CurrentZAbsolutePosition.ToString(Utils.GCode.format) + ";Head 3 Z offset");
         }
 
       
@@ -570,7 +570,7 @@ namespace Repetrel.View
             if (CBFineMove.Checked) scaleValue *= .05f;
             if (TBMMInch.STATE) scaleValue /= 25.4f;
             ZDeltaOffset = 0;
-            injectManualCommand("G928 Y" + scaleValue.ToString());
+            injectManualCommand("G928 Y" + scaleValue.ToString(Utils.GCode.format));
         }
 
         private void arrowButton1_Click_1(object sender, EventArgs e)
@@ -584,7 +584,7 @@ namespace Repetrel.View
             if (CBFineMove.Checked) scaleValue *= .05f;
             if (TBMMInch.STATE) scaleValue /= 25.4f;
             ZDeltaOffset = 0;
-            injectManualCommand("G928 X" + scaleValue.ToString());
+            injectManualCommand("G928 X" + scaleValue.ToString(Utils.GCode.format));
         }
 
         private void buttonHomeA_Click(object sender, EventArgs e)

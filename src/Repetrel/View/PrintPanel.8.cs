@@ -903,7 +903,7 @@ namespace Repetrel.View
             // "10", giving "G0 Z10". A stored value that is not a number in the current culture
             // makes Convert.ToSingle throw.
             string ParkingPosition = (string)HydraKey.GetValue("NUDZParkPosition", "10");
-            injectManualCommand("G0 Z" + Convert.ToSingle(ParkingPosition).ToString());
+            injectManualCommand("G0 Z" + Convert.ToSingle(ParkingPosition).ToString(Utils.GCode.format));
         }
 
         private void label56_Click(object sender, EventArgs e)
