@@ -24,6 +24,26 @@ namespace Repetrel.Tests
                 printer.Main.serialCommTool1.SendCommand("M106 T41 S50\n");
                 Assert.True(Until(() => head.TBFanControl.STATE));
                 Assert.Equal(50, head.NUDFanDutyCycle.Value);
+
+                // A duty above the box's maximum turns the fan on at the maximum.
+                FDMExtruder first = printer.Main.printPanel.Extruders[0];
+                printer.Main.serialCommTool1.SendCommand("M106 T11 S150\n");
+                Assert.True(Until(() => first.TBFanControl.STATE));
+                Assert.Equal(first.NUDFanDutyCycle.Maximum, first.NUDFanDutyCycle.Value);
+            }
+        }
+
+        // The laser echo switches the head at its address: T21 is the sixth panel.
+        [Fact]
+        public void LaserEchoSwitchesTheHeadAtItsAddress()
+        {
+            using (var printer = new StandInPrinter("21,22"))
+            {
+                FDMExtruder first = printer.Main.printPanel.Extruders[5], second = printer.Main.printPanel.Extruders[6];
+                Assert.True(Until(() => first.Enabled && second.Enabled));
+                printer.Main.printPanel.processMCodeMessages("M620:T21:S1");
+                Assert.True(first.TBLaserPowerSupplyControl.STATE);
+                Assert.False(second.TBLaserPowerSupplyControl.STATE);
             }
         }
 

@@ -192,6 +192,20 @@ namespace Repetrel.Tests
                 Assert.True(Until(() => printer.Received().Where(l => l.StartsWith("\\tG")).SequenceEqual(sent)), string.Join("|", printer.Received()));
                 Assert.Contains("<0x0B>", printer.Received());
                 Assert.Contains("<0x0C>", printer.Received());
+
+                // A fine calibrating step keeps its decimal point where the culture writes a comma.
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    Field<CheckBox>(panel, "CBEnableXYZeroCalibrate").Checked = Field<CheckBox>(panel, "CBFineMove").Checked = true;
+                    float step = Jog(Field<ArrowButton>(panel, "arrowButtonXMinus"));
+                    Assert.True(printer.Got("\\tG928 X" + (-step * 0.05f).ToString(Utils.GCode.format)), string.Join("|", printer.Received()));
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
             }
         }
 
