@@ -159,7 +159,7 @@ namespace Repetrel.View
         public void ZeroThenMove(string axis, float amount)
         {
             //First zero current axis
-            injectManualCommand("G92 " + axis + amount.ToString((System.IFormatProvider)Utils.GCode.format));
+            injectManualCommand("G92 " + axis + amount.ToString(Utils.GCode.format));
 
             //Move back
             injectManualCommand("G90");
@@ -213,7 +213,7 @@ namespace Repetrel.View
 
         private void moveRapid(string axis, float amount)
         {
-            injectManualCommand("G0 " + axis + amount.ToString((System.IFormatProvider)Utils.GCode.format));
+            injectManualCommand("G0 " + axis + amount.ToString(Utils.GCode.format));
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace Repetrel.View
         private void moveRelative(string axis, float amount)
         {
             Main.main.WarmInjectCommands.AddLast("G91");
-            Main.main.WarmInjectCommands.AddLast("G0 " + axis + amount.ToString((System.IFormatProvider)Utils.GCode.format));
+            Main.main.WarmInjectCommands.AddLast("G0 " + axis + amount.ToString(Utils.GCode.format));
             Main.main.WarmInjectCommands.AddLast("G90");
         }
 
@@ -398,7 +398,7 @@ namespace Repetrel.View
                 // 0. The composer's jog offset is not updated on this path.
                 XDeltaOffset = 0;
                 labelRelativeX.Text = string.Format("X={0:0.##}", XDeltaOffset);
-                injectManualCommand("G928 X" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 X" + Value.ToString(Utils.GCode.format));
             }
             else
             {
@@ -439,7 +439,7 @@ namespace Repetrel.View
             {
                 YDeltaOffset = 0;
                 labelRelativeY.Text = string.Format("Y={0:0.##}", YDeltaOffset);
-                injectManualCommand("G928 Y" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 Y" + Value.ToString(Utils.GCode.format));
             }
             else
             {
@@ -480,7 +480,7 @@ namespace Repetrel.View
             {
                 ADeltaOffset = 0;
                 labelRelativeA.Text = string.Format("A={0:0.##}", ADeltaOffset);
-                injectManualCommand("G928 A" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 A" + Value.ToString(Utils.GCode.format));
             }
             else
             {
@@ -518,7 +518,7 @@ namespace Repetrel.View
             {
                 BDeltaOffset = 0;
                 labelRelativeB.Text = string.Format("B={0:0.##}", BDeltaOffset);
-                injectManualCommand("G928 B" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 B" + Value.ToString(Utils.GCode.format));
             }
             else
             {
@@ -542,7 +542,7 @@ namespace Repetrel.View
             {
                 CDeltaOffset = 0;
                 labelRelativeC.Text = string.Format("C={0:0.##}", CDeltaOffset);
-                injectManualCommand("G928 C" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 C" + Value.ToString(Utils.GCode.format));
             }
             else
             {
@@ -606,7 +606,7 @@ namespace Repetrel.View
                 checkBoxEnableBigZMove.Checked = false;//Reset the check so it won't accidentally be left on;
                 ZDeltaOffset = 0;
                 labelRelativeZ.Text = string.Format("Z={0:0.##}", ZDeltaOffset);
-                injectManualCommand("G928 Z" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 Z" + Value.ToString(Utils.GCode.format));
             }
         }
 
@@ -638,7 +638,7 @@ namespace Repetrel.View
             {
                 ZDeltaOffset = 0;
                 labelRelativeZ.Text = string.Format("Z={0:0.##}", ZDeltaOffset);
-                injectManualCommand("G928 Z" + Value.ToString((System.IFormatProvider)Utils.GCode.format));
+                injectManualCommand("G928 Z" + Value.ToString(Utils.GCode.format));
             }
             else
             {
