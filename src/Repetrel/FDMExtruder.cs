@@ -402,8 +402,8 @@ namespace Repetrel
         }
 
         // The pick-and-place head is driven with M632 on its right nozzle H2 (the print panel homes
-        // it with "M632 H2 S1 P1 T<address>"); S is the step of the cycle. Only the home step is in
-        // the first commit: the pick (S2), place (S3) and rotate (S4) steps follow its pattern.
+        // it with "M632 H2 S1 P1 T<address>"); S is the step of the cycle. Only the home step is sent
+        // by the panel: the pick (S2), place (S3) and rotate (S4) steps follow its pattern.
 
         public void PickUpRightPart()
         {

@@ -34,15 +34,15 @@ from what it received and measured). Requests, with <a> the device's bus address
 A device's M-code replies all begin with the 13 characters ">RI:<aa>:<5 chars>:" the program skips
 before splitting the rest into records (':') and lines ('~').
 
-What the first commit shows, and this follows: the request words M743 T<a> S<deviceInfoType>,
+What the program's own code shows, and this follows: the request words M743 T<a> S<deviceInfoType>,
 M741 T<a> S7, M742 <text>, M705 T<a> (T10/T20 a yoke), M701/M719 T<a> S0 P0, M682 and
 M632 H2 S1 P1 T<a>; the kinds' numbers (Structures.cs: UID 2, password 11, properties 7); the
 replies >RI:<a>:SOP|P_W|UID:<payload> with exactly four fields, the password before '/', the raw
 dump from character 13 split at ':' and '~'; >BL:<a>, >RG:<a>, >Z1..>Z5 and >Hy with BOOTUP; the Z
 sensors' count scale (their boxes hold 0-500000 and start at 10000). Its comments name M742 beside
 the P_W and UID replies, but its senders ask for both with M743 S11 and S2; this follows the senders.
-Choices of this stand-in (or of the program's added device code it answers) that the first commit
-does not show:
+Choices of this stand-in (or of the program's added device code it answers) that the program's own
+code does not show:
   - the page word P of M741 and M742, the layout "M742 T<a> P<p> S<kind> <records joined by ':'>"
     and page 0 holding all tables;
   - the 5-character options INF<kk> and P<p>S<kk> of the other replies, the "/<address>" after the
