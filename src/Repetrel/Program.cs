@@ -38,7 +38,6 @@ namespace Repetrel
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            bool result;
             // Constructed without ownership; it is only claimed by the WaitOne(0) below, so
             // creating it here never blocks.
             System.Threading.Mutex mutex = new Mutex(false, "Repetrel");

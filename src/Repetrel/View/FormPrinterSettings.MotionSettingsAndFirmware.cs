@@ -126,7 +126,6 @@ namespace Repetrel.View {
 
         // Derives the M93, M95, M96 axis character from a tri-state box: Low, High or None.
         public string SetCharacterFromTriStateBox(CheckBox workBox) {
-            string retChars = "0";
             // The value comes from the caption set by the MouseUp cycle, not from Checked. Any
             // caption other than Low, High or None gives "0", the same as Low.
             switch (workBox.Text) {
@@ -565,7 +564,6 @@ namespace Repetrel.View {
 
         private void textBoxQcDumpPath_DoubleClick(object sender, EventArgs e) {
             TextBox work = (TextBox)sender;
-            string retFile = "";
             string ExperimentsFilename = work.Text;
             FolderBrowserDialog work1 = new FolderBrowserDialog();
             // A missing folder makes the browser start at C:\. The chosen folder is only put into
@@ -608,8 +606,6 @@ namespace Repetrel.View {
                 // Lines are split on '\n' only. WriteLine ends each line with "\r\n", so the '\r'
                 // stays on the fourth field of lines written here and seedKey[1] is free of it.
                 string[] lines = fileStr.Split('\n');
-                string writeStr = "";
-                string writeTime = "";
                 string thisSeed = textBoxFirmwareSeedString.Text.Trim();
                 thisSeed = thisSeed.Trim();
                 sr1.Close();
@@ -645,8 +641,6 @@ namespace Repetrel.View {
                 System.IO.StreamReader sr1 = new System.IO.StreamReader(logfilename);
                 string fileStr = sr1.ReadToEnd();
                 string[] lines = fileStr.Split('\n');
-                string writeStr = "";
-                string writeTime = "";
                 string thisSeed = textBoxFirmwareSeedString.Text;
                 sr1.Close();
                 sr1.Dispose();

@@ -1285,7 +1285,6 @@ namespace Repetrel.View
         /// <param name="e">An object that contains the event data.</param>
         private void CB0x01Delta_X_Y_ScaleFactor_CheckedChanged(object sender, EventArgs e)
         {
-            int tmpInt = 0;
         }
 
         /// <summary>

@@ -523,7 +523,6 @@ namespace Repetrel.View
 
         public int GetStepResolutionValue(int IndexToHead)
         {
-            int Step = 16;
 
             // Indices 0 to 3 return themselves, 4 returns 7, and every other index returns 16.
             switch (IndexToHead)
@@ -657,7 +656,6 @@ namespace Repetrel.View
 
         public int GetHeadAddressFromIndex(int IndexToHead)
         {
-            int DeviceIndex = 0;
 
             // This returns the 11-and-up address form, never the 0 to 9 form. Slots 13 and 14 and
             // unknown slots give -1.
@@ -871,15 +869,12 @@ namespace Repetrel.View
             float Z = -1;
             float T = -1;
             float S = -1;
-            float F = -1;
-            float L = -1;
             float O = -1;
             float M = -1;
 
             string subSectionText = "";
             string subString0 = "";
             string subString1 = "";
-            double angle = 0;
 
             try
             {

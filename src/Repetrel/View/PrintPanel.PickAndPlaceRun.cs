@@ -576,7 +576,6 @@ namespace Repetrel.View
         }
         public string GetSelectedPartNumber()
         {
-            string Value = "";
             int CurrentIndex = GetCurrentDGV().CurrentCell.RowIndex;
             string pn = GetCurrentDGV().Rows[CurrentIndex].Cells[7].FormattedValue.ToString();
 
@@ -585,7 +584,6 @@ namespace Repetrel.View
         }
         public string GetSelectedPartRotation()
         {
-            string Value = "";
             int CurrentIndex = GetCurrentDGV().CurrentCell.RowIndex;
             string pn = GetCurrentDGV().Rows[CurrentIndex].Cells[5].FormattedValue.ToString();
 
@@ -601,9 +599,7 @@ namespace Repetrel.View
         /// </summary>
         public bool getNextAvailablePart(string DesiredPartNumber)
         {
-            string command = "G0 ";
             int qty = 0;
-            int PartNumber = 0;
             int MaxInFeeder = 0;
 
             string enable = "true";

@@ -687,11 +687,7 @@ namespace Repetrel.View
         private void BGWPrintBigJob_DoWork(object sender,System.ComponentModel.DoWorkEventArgs e)
         {
             PrintInProgress = true;
-            int incrementInLinesToReportedProgress = 0;
-            int startTimeElapsed =0;
-            int currentTimeElapse = 0;
             int progressEstimateFromLines= 0;
-            string percentComplete="";
             int TotalLineCount = Main.main.serialCommTool1.JobString.Length;
             // The worker only polls the sender's index every 100 ms; sending itself happens
             // elsewhere, and CancellationPending is examined only after this loop ends.
@@ -940,7 +936,6 @@ namespace Repetrel.View
 
         public void WriteInitialPrintHeadParameters(StreamWriter streamWriter)
         {
-            string lineTooNicePrintHead=";No Head Cloned";        
             bool foundHeadToClone = false;
             int foundHH = 0;
             FDMExtruder workExtruder;

@@ -615,9 +615,6 @@ namespace Repetrel.View
 		{
 			initImage();
 
-			int w = 200;
-			int h = 100;
-
 			GL.ClearColor(0, 0, 0, 0); //paint the background
 			GL.MatrixMode(MatrixMode.Projection);
 			GL.LoadIdentity();
@@ -1762,7 +1759,6 @@ namespace Repetrel.View
 			float xWidth = this.stlSLAFixtureObject.maxX - this.stlSLAFixtureObject.minX;
 			float yWidth = this.stlSLAFixtureObject.maxY - this.stlSLAFixtureObject.minY;
 
-			float zHeight = 0f;
 			float cx = (this.stlSLAFixtureObject.maxX + this.stlSLAFixtureObject.minX) * 0.5f;
 			float cy = (this.stlSLAFixtureObject.maxY + this.stlSLAFixtureObject.minY) * 0.5f;
 
@@ -1895,9 +1891,6 @@ namespace Repetrel.View
 
 			STLActionObject stlA = Repetrel.Main.main.ProjectComposerControl.STLActionActionObjectsToSlice.First<STLActionObject>();
 			STLActionObject stlB = Repetrel.Main.main.ProjectComposerControl.STLActionActionObjectsToSlice.Skip(1).First<STLActionObject>();
-
-			String fileAadjusted = "";
-			String fileBadjusted = "";
 
 			// copy the files to A and B
 			String fileCNoExtension = "MeshB";

@@ -298,8 +298,6 @@ namespace Repetrel.View
                 StringFormat sf = new StringFormat();
                 sf.Alignment = StringAlignment.Center;
                 RectangleF rt = new RectangleF();
-                PointF pt = new PointF();
-                PointF pt1 = new PointF();
                 // Label step in mm. It widens to 40 when the drawn bed is narrower than 760 px so
                 // labels do not overlap. The test uses the truncated grid position, so only grid
                 // lines falling on a multiple get a label.
