@@ -334,7 +334,6 @@ namespace AlvaVik.PreviewControls
             tab.btn.Selected = true;
             SelectedTabIndex = index;
             string url = tab.chrome.Url;
-            int book = BookMarks.FindIndex((site) => site.url == url);
             // Keeps the bookmark star in step with the newly shown page.
             tab.chrome.Bookmarked = BookMarks.FindIndex((site) => site.url == url) > -1;
         }
@@ -408,7 +407,6 @@ namespace AlvaVik.PreviewControls
         private void Chrome_OnPageLoaded(ChromePreview sender)
         {
             KTabPage tab = (KTabPage)sender.Tag;
-            string url = tab.chrome.Url;
             tab.btn.Text = sender.title;
             tab.btn.Icon = sender.favicon;
         }
