@@ -365,6 +365,16 @@ namespace Repetrel.Tests
                 Answer(File(csv));
                 Click(Field<Button>(panel, "btnLoadFile"));
                 Assert.Equal(142, panel.AccPulseData[1]);
+
+                // A table loaded from a file need not be a multiple of ten long: its last five
+                // entries go out in a shorter M305.
+                string odd = Path.Combine(printer.LogDir, "odd.csv");
+                System.IO.File.WriteAllLines(odd, new[] { "ACC,15,104,4000" }.Concat(Enumerable.Range(1, 15).Select(n => n + "," + (100 + n * 10) + ",0")));
+                Answer(File(odd));
+                Click(Field<Button>(panel, "btnLoadFile"));
+                Answer(Press(DialogResult.OK));
+                Click(Field<Button>(panel, "btnApply"));
+                Assert.True(printer.Got("M305 I10 X210 Y220 Z230 A240 B250"));
             });
         }
 

@@ -152,13 +152,11 @@ namespace Repetrel.View
             for (int i = 0; i < AccPulseData.Count; i += 10)
             {
                 // Each command carries ten consecutive entries, X through F then P, starting at
-                // table index i, so the table length is expected to be a multiple of ten. Every
-                // size offered in cmbSampleSize is one.
-                commandString = string.Format("{0}M305 I{1} X{2} Y{3} Z{4} A{5} B{6} ", commandString_Write_Flash, i,
-                                                                       AccPulseData[i + 0], AccPulseData[i + 1]
-                                                                       , AccPulseData[i + 2], AccPulseData[i + 3], AccPulseData[i + 4]);
-                commandString += string.Format("C{0} D{1} E{2} F{3} P{4}", AccPulseData[i + 5], AccPulseData[i + 6],
-                                                                       AccPulseData[i + 7], AccPulseData[i + 8], AccPulseData[i + 9]);
+                // table index i. The last one carries only the entries left when the table length
+                // is not a multiple of ten, as a table loaded from a file may be.
+                commandString = string.Format("{0}M305 I{1}", commandString_Write_Flash, i);
+                for (int j = i; j < i + 10 && j < AccPulseData.Count; j++)
+                    commandString += string.Format(" {0}{1}", "XYZABCDEFP"[j - i], AccPulseData[j]);
                 main.WarmInjectCommands.AddLast(commandString);
             }
 
