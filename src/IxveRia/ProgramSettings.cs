@@ -54,6 +54,7 @@ namespace IxveRia
             {
                 Console.WriteLine(e.ToString());
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
 
         }
@@ -72,6 +73,7 @@ namespace IxveRia
             {
                 Console.WriteLine(e.ToString());
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
 
         }
@@ -142,6 +144,7 @@ namespace IxveRia
             {
                 Console.WriteLine(e.ToString());
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
 
 

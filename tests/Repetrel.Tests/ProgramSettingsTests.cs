@@ -16,6 +16,10 @@ namespace Repetrel.Tests
             Assert.Equal(new float[,] { { 3 }, { 4 } }, ProgramSettings.loadOffsetArray(file));
             Assert.Equal("G28", ProgramSettings.loadGCodeArray(file));
             Assert.Equal(new[] { "a", "b" }, ProgramSettings.loadSettingsArray(file));
+            // A save that cannot write its file tells the caller so.
+            string missing = Path.Combine(Path.GetDirectoryName(file), "missing", "settings.xml");
+            Assert.ThrowsAny<IOException>(() => ProgramSettings.saveAllThreeArrays(new float[1, 1], new float[1, 1], "", new string[1], missing));
+            Assert.ThrowsAny<IOException>(() => ProgramSettings.saveStringArray(missing, new string[1, 1]));
 
             for (int i = 1; i <= 4; i++)
             {
