@@ -220,7 +220,7 @@ namespace Repetrel.View
             RTBRawData.LoadFile(ofd.FileName, RichTextBoxStreamType.PlainText);
         }
 
-        public bool waitforFlag(bool EventFlag, int repetitions, int AlarmLevel)
+        public bool waitforFlag(ref bool EventFlag, int repetitions, int AlarmLevel)
         {
             int t = 0;
             while (EventFlag == true)
